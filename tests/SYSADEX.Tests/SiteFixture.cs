@@ -1,0 +1,117 @@
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.IO;
+using System.Net;
+using System.Net.Http;
+using System.Net.Sockets;
+using System.Text.RegularExpressions;
+using System.Threading;
+using Xunit;
+
+namespace SYSADEX.Tests
+{
+    /// <summary>
+    /// Starts the site with the README's start script on a free port and a fresh database of its
+    /// own, and stops it when the tests are done.
+    /// </summary>
+    public sealed class SiteFixture : IDisposable
+    {
+        private readonly Process proceso;
+        private readonly string carpeta;
+        public Uri Direccion { get; }
+        public string Raiz { get; }
+        public string BaseDeDatos { get; }
+
+        public SiteFixture()
+        {
+            Raiz = AppContext.BaseDirectory;
+            while (!File.Exists(Path.Combine(Raiz, "start.sh"))) Raiz = Path.GetDirectoryName(Raiz);
+            carpeta = Directory.CreateTempSubdirectory("sysadex-test").FullName;
+            BaseDeDatos = Path.Combine(carpeta, "sysadex.db");
+            int puerto = PuertoLibre();
+            var inicio = new ProcessStartInfo("bash", new[] { Path.Combine(Raiz, "start.sh") })
+            {
+                RedirectStandardOutput = true,
+                RedirectStandardError = true,
+            };
+            inicio.Environment["SYSADEX_PORT"] = puerto.ToString();
+            inicio.Environment["SYSADEX_DB"] = BaseDeDatos;
+            inicio.Environment["SYSADEX_NO_BUILD"] = "1";
+            proceso = Process.Start(inicio);
+            proceso.BeginOutputReadLine();
+            proceso.BeginErrorReadLine();
+            Direccion = new Uri($"http://127.0.0.1:{puerto}/");
+            using var cliente = new HttpClient { Timeout = TimeSpan.FromSeconds(120) };
+            var limite = DateTime.UtcNow.AddMinutes(3);
+            while (true)
+            {
+                try
+                {
+                    if (cliente.GetAsync(Direccion).Result.StatusCode == HttpStatusCode.OK) break;
+                }
+                catch (AggregateException) { }
+                if (proceso.HasExited || DateTime.UtcNow > limite) throw new InvalidOperationException("the site did not start");
+                Thread.Sleep(500);
+            }
+        }
+
+        private static int PuertoLibre()
+        {
+            while (true)
+            {
+                var l = new TcpListener(IPAddress.Loopback, 0);
+                l.Start();
+                int puerto = ((IPEndPoint)l.LocalEndpoint).Port;
+                l.Stop();
+                try
+                {
+                    var siguiente = new TcpListener(IPAddress.Loopback, puerto + 1);
+                    siguiente.Start();
+                    siguiente.Stop();
+                    return puerto;
+                }
+                catch (SocketException) { }
+            }
+        }
+
+        /// <summary>A browser-like client: keeps cookies, does not follow redirects.</summary>
+        public Navegador NuevoNavegador() => new Navegador(Direccion);
+
+        public void Dispose()
+        {
+            try { proceso.Kill(true); proceso.WaitForExit(10000); } catch (InvalidOperationException) { }
+            Directory.Delete(carpeta, true);
+        }
+    }
+
+    public sealed class Navegador : IDisposable
+    {
+        private readonly HttpClient cliente;
+
+        public Navegador(Uri direccion)
+        {
+            cliente = new HttpClient(new HttpClientHandler { CookieContainer = new CookieContainer(), AllowAutoRedirect = false })
+            {
+                BaseAddress = direccion,
+                Timeout = TimeSpan.FromSeconds(120),
+            };
+        }
+
+        public HttpResponseMessage Get(string ruta) => cliente.GetAsync(ruta).Result;
+
+        public HttpResponseMessage Post(string ruta, params (string, string)[] campos)
+        {
+            var lista = new List<KeyValuePair<string, string>>();
+            foreach (var (k, v) in campos) lista.Add(new KeyValuePair<string, string>(k, v));
+            return cliente.PostAsync(ruta, new FormUrlEncodedContent(lista)).Result;
+        }
+
+        public static string Texto(HttpResponseMessage r) => WebUtility.HtmlDecode(r.Content.ReadAsStringAsync().Result);
+
+        public void Dispose() => cliente.Dispose();
+    }
+
+    [CollectionDefinition("Sitio")]
+    public class SitioCollection : ICollectionFixture<SiteFixture> { }
+}
