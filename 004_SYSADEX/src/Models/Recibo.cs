@@ -12,7 +12,6 @@ namespace SYSADEX.Models
     [Serializable]
     [DataContractAttribute(IsReference = true)]
     [EdmEntityTypeAttribute(NamespaceName = "SYSADEXModel", Name = "Recibo")]
-    [MetadataTypeAttribute(typeof(Recibo.ReciboMetadata))]
     public partial class Recibo : EntityObject
     {
         /// <summary>
