@@ -8,7 +8,8 @@ using System.ComponentModel.DataAnnotations;
 
 #region EDM Relationship Metadata
 
-[assembly: global::System.Data.Objects.DataClasses.EdmRelationshipAttribute("SYSADEXModel", "AdministradorFincasComunidad", "AdministradorFincas", global::System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::SYSADEX.Models.AdministradorFincas), "Comunidad", global::System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::SYSADEX.Models.Comunidad))]
+[assembly: global::System.Data.Objects.DataClasses.EdmSchemaAttribute()]
+[assembly: global::System.Data.Objects.DataClasses.EdmRelationshipAttribute("SYSADEXModel", "AdministradorFincasComunidad", "AdministradorFincas", global::System.Data.Metadata.Edm.RelationshipMultiplicity.One, typeof(global::SYSADEX.Models.AdministradorFincas), "Comunidad", global::System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::SYSADEX.Models.Comunidad))]
 
 #endregion
 
