@@ -78,6 +78,16 @@ namespace SYSADEX.Tests
         /// <summary>A browser-like client: keeps cookies, does not follow redirects.</summary>
         public Navegador NuevoNavegador() => new Navegador(Direccion);
 
+        public const string Admin = "admin@sysadex.local", AdminPassword = "Admin123!";
+
+        /// <summary>A client signed in as the seeded administrator.</summary>
+        public Navegador ComoAdministrador()
+        {
+            var nav = NuevoNavegador();
+            Assert.True(nav.IniciarSesion(Admin, AdminPassword));
+            return nav;
+        }
+
         public void Dispose()
         {
             try { proceso.Kill(true); proceso.WaitForExit(10000); } catch (InvalidOperationException) { }
@@ -88,10 +98,11 @@ namespace SYSADEX.Tests
     public sealed class Navegador : IDisposable
     {
         private readonly HttpClient cliente;
+        public CookieContainer Cookies { get; } = new CookieContainer();
 
         public Navegador(Uri direccion)
         {
-            cliente = new HttpClient(new HttpClientHandler { CookieContainer = new CookieContainer(), AllowAutoRedirect = false })
+            cliente = new HttpClient(new HttpClientHandler { CookieContainer = Cookies, AllowAutoRedirect = false })
             {
                 BaseAddress = direccion,
                 Timeout = TimeSpan.FromSeconds(120),
@@ -105,6 +116,13 @@ namespace SYSADEX.Tests
             var lista = new List<KeyValuePair<string, string>>();
             foreach (var (k, v) in campos) lista.Add(new KeyValuePair<string, string>(k, v));
             return cliente.PostAsync(ruta, new FormUrlEncodedContent(lista)).Result;
+        }
+
+        /// <summary>Signs in through the login form; true when the site accepted the password.</summary>
+        public bool IniciarSesion(string usuario, string password)
+        {
+            var r = Post("/Account/Login", ("UserName", usuario), ("Password", password));
+            return r.StatusCode == HttpStatusCode.Redirect;
         }
 
         public static string Texto(HttpResponseMessage r) => WebUtility.HtmlDecode(r.Content.ReadAsStringAsync().Result);

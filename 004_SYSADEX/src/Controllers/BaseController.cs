@@ -11,6 +11,12 @@ namespace SYSADEX.Controllers
 	[Localization]
 	public abstract class BaseController : Controller
 	{
+		// MVC 5 only calls ExecuteCore (the culture code below) when async support is disabled.
+		protected override bool DisableAsyncSupport
+		{
+			get { return true; }
+		}
+
 		/// <summary>
 		/// Culture precedence: the "lang" route value, then the culture cookie, then the browser's
 		/// first language, then the thread's current culture.
