@@ -93,7 +93,7 @@ CREATE TABLE Apuntes (
     IdSubcuenta INTEGER NOT NULL REFERENCES Subcuentas(IdSubcuenta),
     Concepto TEXT NOT NULL,
     DH TEXT NOT NULL,
-    Importe REAL NOT NULL
+    Importe FLOAT NOT NULL
 );
 
 CREATE TABLE EjerciciosCargo (
@@ -115,14 +115,14 @@ CREATE TABLE Propiedades (
     IdComunidad INTEGER NOT NULL REFERENCES Comunidades(IdComunidad),
     PropiedadDesc TEXT,
     IdTipo INTEGER NOT NULL REFERENCES TiposPropiedad(IdTipo),
-    Cuota REAL,
-    Coeficiente REAL
+    Cuota FLOAT,
+    Coeficiente FLOAT
 );
 
 CREATE TABLE PropiedadesPropietarios (
     Id INTEGER PRIMARY KEY AUTOINCREMENT,
     IdPropiedad INTEGER NOT NULL REFERENCES Propiedades(IdPropiedad),
-    Porcentaje REAL NOT NULL,
+    Porcentaje FLOAT NOT NULL,
     PropietarioIdPersona INTEGER NOT NULL REFERENCES Personas(IdPersona)
 );
 
@@ -133,7 +133,7 @@ CREATE TABLE Recibos (
     Concepto TEXT NOT NULL,
     InicioPeriodo TEXT,
     FinPeriodo TEXT,
-    Importe REAL NOT NULL,
+    Importe FLOAT NOT NULL,
     Cobrado TEXT,
     IdFormaCobro INTEGER NOT NULL REFERENCES FormasCobro(IdFormaCobro),
     IdAsiento INTEGER REFERENCES Asientos(IdAsiento),

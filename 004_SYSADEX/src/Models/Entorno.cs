@@ -21,6 +21,8 @@ namespace SYSADEX.Models
 		{
 			if (!WebSecurity.UserExists(email))
 			{
+				// The context outlives requests: re-read the row so a changed value is used.
+				db.Parametros.MergeOption = System.Data.Objects.MergeOption.OverwriteChanges;
 				// Single throws unless exactly one "default_pass" parameter exists, and no account
 				// is created then.
 				string passwordPorDefecto = db.Parametros.Where(p => p.Clave == "default_pass").Single().Valor;
