@@ -170,7 +170,7 @@ namespace SYSADEX.Controllers
         // GET: /Edit/Propietario/5
         public ActionResult EditPropietario(int idPropietario)
         {
-            return RedirectToAction("Edit", "Propietario", new { idPropietario = idPropietario });
+            return RedirectToAction("Edit", "Propietario", new { id = idPropietario });
         }
     }
 }

@@ -155,9 +155,8 @@ namespace SYSADEX.Controllers
                 db.SaveChanges();
                 return RedirectToAction("Comunidad","Propiedades", new { idComunidad = propiedad.IdComunidad });
             }
-            ViewBag.IdPropiedad = new SelectList(db.Propiedades, "IdPropiedad", "PropiedadDesc", propiedadpropietario.IdPropiedad);
-            ViewBag.PropietarioIdPersona = new SelectList(db.Personas, "IdPersona", "Nombre", propiedadpropietario.PropietarioIdPersona);
-            return View(propiedadpropietario); 
+            // The GET action fills the lists and headings; the posted values stay in ModelState.
+            return AsignarPropietario(propiedadpropietario.IdPropiedad);
         }
 
     }

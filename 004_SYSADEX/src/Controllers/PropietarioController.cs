@@ -223,7 +223,7 @@ namespace SYSADEX.Controllers
      
         public ActionResult EditarPropiedad(int idPropiedad)
         {
-                return RedirectToAction("Edit", "Propiedades", new { idPropiedad = idPropiedad});
+                return RedirectToAction("Edit", "Propiedades", new { id = idPropiedad});
         }
 
         public ActionResult DesasignarPropiedad(int idPropiedad, int idPropietario)
