@@ -158,7 +158,7 @@ CREATE TABLE Comunicaciones (
     IdPersona INTEGER NOT NULL REFERENCES Personas(IdPersona),
     Fecha TEXT NOT NULL,
     Texto TEXT NOT NULL,
-    IdComunicacionPadre INTEGER REFERENCES Comunicaciones(IdComunicacion),
+    IdComunicacionPadre INTEGER REFERENCES Comunicaciones(IdComunicacion) ON DELETE CASCADE,
     IdCategoria INTEGER REFERENCES CategoriasComunicacion(IdCategoria),
     IdEstado INTEGER REFERENCES EstadosComunicacion(IdEstado),
     Asunto TEXT,
@@ -174,7 +174,7 @@ CREATE TABLE Comunicaciones (
 
 CREATE TABLE ComunicacionesComunidades (
     Id INTEGER PRIMARY KEY AUTOINCREMENT,
-    IdComunicacion INTEGER NOT NULL REFERENCES Comunicaciones(IdComunicacion),
+    IdComunicacion INTEGER NOT NULL REFERENCES Comunicaciones(IdComunicacion) ON DELETE CASCADE,
     IdComunidad INTEGER NOT NULL REFERENCES Comunidades(IdComunidad)
 );
 

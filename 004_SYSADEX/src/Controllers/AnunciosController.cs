@@ -11,6 +11,16 @@ namespace SYSADEX.Controllers
         private SYSADEXEntities1 db = new SYSADEXEntities1();
 
         //
+        // GET: /Anuncios/
+
+        public ActionResult Index(bool privada = false)
+        {
+            ViewBag.Privada = privada;
+            var anuncios = db.Comunicaciones.OfType<Anuncio>().Include("Persona").Include("CategoriaComunicacion").Where(a => a.Privada == privada);
+            return View(anuncios.OrderByDescending(a => a.Fecha).ToList());
+        }
+
+        //
         // GET: /Anuncios/Details/5
 
         public ActionResult Details(int id = 0)

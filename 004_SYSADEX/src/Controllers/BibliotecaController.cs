@@ -12,6 +12,16 @@ namespace SYSADEX.Controllers
     {
         private SYSADEXEntities1 db = new SYSADEXEntities1();
 
+        //
+        // GET: /Biblioteca/
+
+        public ActionResult Index(bool privada = false)
+        {
+            ViewBag.Privada = privada;
+            var ficheros = db.Comunicaciones.OfType<Fichero>().Include("Persona").Include("CategoriaComunicacion").Where(f => f.Privada == privada);
+            return View(ficheros.OrderByDescending(f => f.Fecha).ToList());
+        }
+
      //
         // GET: /Biblioteca/Create
 

@@ -12,6 +12,16 @@ namespace SYSADEX.Controllers
         private SYSADEXEntities1 db = new SYSADEXEntities1();
 
         //
+        // GET: /Incidencias/
+
+        public ActionResult Index()
+        {
+            var idsComunidades = Datos.GetComunidades(User.Identity.Name).Select(c => c.IdComunidad).ToList();
+            var incidencias = db.Comunicaciones.OfType<Incidencia>().Include("Persona").Include("CategoriaComunicacion").Include("EstadoComunicacion").Where(i => i.ComunicacionesComunidades.Any(cc => idsComunidades.Contains(cc.IdComunidad)));
+            return View(incidencias.OrderByDescending(i => i.Fecha).ToList());
+        }
+
+        //
         // GET: /Incidencias/Details/5
 
         public ActionResult Details(int id = 0)

@@ -11,6 +11,16 @@ namespace SYSADEX.Controllers
     {
         private SYSADEXEntities1 db = new SYSADEXEntities1();
 
+        //
+        // GET: /Noticias/
+
+        public ActionResult Index(bool privada = false)
+        {
+            ViewBag.Privada = privada;
+            var noticias = db.Comunicaciones.OfType<Noticia>().Include("Persona").Include("CategoriaComunicacion").Where(n => n.Privada == privada);
+            return View(noticias.OrderByDescending(n => n.Fecha).ToList());
+        }
+
         public ActionResult Details(int id = 0)
         {
             Noticia noticia = db.Comunicaciones.OfType<Noticia>().SingleOrDefault(n => n.IdComunicacion == id);

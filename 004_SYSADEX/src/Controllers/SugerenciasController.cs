@@ -12,6 +12,30 @@ namespace SYSADEX.Controllers
         private SYSADEXEntities1 db = new SYSADEXEntities1();
 
         //
+        // GET: /Sugerencias/
+
+        public ActionResult Index()
+        {
+            var idsComunidades = Datos.GetComunidades(User.Identity.Name).Select(c => c.IdComunidad).ToList();
+            var sugerencias = db.Comunicaciones.OfType<Sugerencia>().Include("Persona").Include("ComunicacionesComunidades.Comunidad").Where(s => s.ComunicacionesComunidades.Any(cc => idsComunidades.Contains(cc.IdComunidad))).OrderByDescending(s => s.Fecha).ToList();
+            var lista = from s in sugerencias
+                        from cc in s.ComunicacionesComunidades
+                        where idsComunidades.Contains(cc.IdComunidad)
+                        select new ListaSugerencias
+                        {
+                            IdComunicacion = s.IdComunicacion,
+                            IdComunidad = cc.IdComunidad,
+                            ComunidadDesc = cc.Comunidad.Direccion + " (" + cc.Comunidad.Localidad + ")",
+                            Fecha = s.Fecha,
+                            Persona = s.Persona.Nombre + " " + s.Persona.Apellidos,
+                            Email = s.Persona.Email,
+                            PropiedadDesc = db.PropiedadesPropietarios.Where(pp => pp.PropietarioIdPersona == s.IdPersona && pp.Propiedad.IdComunidad == cc.IdComunidad).Select(pp => pp.Propiedad.PropiedadDesc).FirstOrDefault(),
+                            Texto = s.Texto
+                        };
+            return View(lista.ToList());
+        }
+
+        //
         // GET: /Sugerencias/Create
 
         public ActionResult Create()
