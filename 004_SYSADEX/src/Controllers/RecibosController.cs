@@ -15,6 +15,28 @@ namespace SYSADEX.Controllers
     public class RecibosController : Controller
     {
         private SYSADEXEntities1 db = new SYSADEXEntities1();
+
+        //
+        // GET: /Recibos/
+
+        public ActionResult Index()
+        {
+            var recibos = db.Recibos.Include("Propiedad.Comunidade").Include("Propiedad.TipoPropiedad").Include("Propietario").Include("FormasCobro").ToList();
+            var lista = from r in recibos
+                        select new ListaRecibos
+                        {
+                            IdRecibo = r.IdRecibo,
+                            Comunidad = r.Propiedad.Comunidade.Direccion + " (" + r.Propiedad.Comunidade.Localidad + ")",
+                            Fecha = r.Fecha,
+                            Propietario = r.Propietario.Nombre + " " + r.Propietario.Apellidos,
+                            Propiedad = r.Propiedad.TipoPropiedad.Tipo + " " + r.Propiedad.PropiedadDesc,
+                            Concepto = r.Concepto,
+                            FormaCobro = r.FormasCobro.FormaCobroDesc,
+                            Importe = r.Importe
+                        };
+            return View(lista.ToList());
+        }
+
         //
         // GET: /Recibos/Create
 
@@ -97,6 +119,8 @@ namespace SYSADEX.Controllers
             }
             else
             {
+                ViewBag.IdTipoPeriodo = new SelectList(db.TiposPeriodo, "IdTipoPeriodo", "Descripcion", recibos.IdTipoPeriodo);
+                ViewBag.Comunidades = new List<string>();
                 return View(recibos);
             }
         }
