@@ -30,5 +30,34 @@ namespace SYSADEX.Tests
             Assert.DoesNotContain(nombre, Navegador.Texto(nav.Get("/Grupos")));
             Assert.Equal(HttpStatusCode.NotFound, nav.Get("/Grupos/Details/" + id).StatusCode);
         }
+
+        [Fact]
+        public void LasListasDeCadaJerarquiaTraenSoloSuTipo()
+        {
+            string marca = Guid.NewGuid().ToString("N"), email = "gestor" + marca + "@ejemplo.es";
+            using var admin = sitio.ComoAdministrador();
+            Assert.Equal(HttpStatusCode.Redirect, admin.Post("/AdministradorFincas/Create", ("Nombre", "Gestor " + marca), ("Email", email), ("Activo", "true")).StatusCode);
+            using var gestor = sitio.NuevoNavegador();
+            Assert.True(gestor.IniciarSesion(email, "Cambiar123!"));
+            Assert.Equal(HttpStatusCode.Redirect, gestor.Post("/Propietario/Create", ("Nombre", "Propietario " + marca), ("Activo", "true")).StatusCode);
+            foreach (var (controlador, titulo) in new[] { ("Noticias", "Noticia "), ("Anuncios", "Anuncio ") })
+                Assert.Equal(HttpStatusCode.Redirect, gestor.Post($"/{controlador}/Create?privada=false", ("Privada", "false"), ("Titulo", titulo + marca),
+                    ("Texto", "Texto"), ("FechaInicio", "2030-01-01"), ("FechaFin", "2030-02-01"), ("IdCategoria", "1")).StatusCode);
+
+            // Personas: AdministradorFincas and Propietario rows share one table.
+            var gestores = Navegador.Texto(admin.Get("/AdministradorFincas"));
+            Assert.Contains("Gestor " + marca, gestores);
+            Assert.DoesNotContain("Propietario " + marca, gestores);
+            var propietarios = Navegador.Texto(gestor.Get("/Propietario"));
+            Assert.Contains("Propietario " + marca, propietarios);
+            Assert.DoesNotContain("Gestor " + marca, propietarios);
+            // Comunicaciones: two kinds of Publicacion, a level further down.
+            var noticias = Navegador.Texto(gestor.Get("/Noticias?privada=false"));
+            Assert.Contains("Noticia " + marca, noticias);
+            Assert.DoesNotContain("Anuncio " + marca, noticias);
+            var anuncios = Navegador.Texto(gestor.Get("/Anuncios?privada=false"));
+            Assert.Contains("Anuncio " + marca, anuncios);
+            Assert.DoesNotContain("Noticia " + marca, anuncios);
+        }
     }
 }
