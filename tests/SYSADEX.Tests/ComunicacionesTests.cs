@@ -24,11 +24,8 @@ namespace SYSADEX.Tests
         /// </summary>
         private Navegador Gestor(out int idComunidad)
         {
-            string email = Unico("gestor") + "@prueba.es", direccion = Unico("Calle ");
-            using (var admin = sitio.ComoAdministrador())
-                Assert.Equal(HttpStatusCode.Redirect, admin.Post("/AdministradorFincas/Create", ("Nombre", "Gestor"), ("Email", email), ("Activo", "true")).StatusCode);
-            var nav = sitio.NuevoNavegador();
-            Assert.True(nav.IniciarSesion(email, "Cambiar123!"));
+            string direccion = Unico("Calle ");
+            var nav = sitio.ComoGestor();
             Assert.Equal(HttpStatusCode.Redirect, nav.Post("/Comunidades/Create", ("Direccion", direccion), ("Localidad", "Pruebas"), ("Activa", "true")).StatusCode);
             idComunidad = int.Parse(Regex.Match(Navegador.Texto(nav.Get("/Incidencias/Create")), "<option value=\"(\\d+)\">" + direccion).Groups[1].Value);
             return nav;

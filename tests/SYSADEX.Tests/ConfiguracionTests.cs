@@ -40,13 +40,13 @@ namespace SYSADEX.Tests
             Editar(admin, id, nueva);
             try
             {
-                string email = AltasContabilidad.CrearGestor(sitio);
-                Assert.False(sitio.NuevoNavegador().IniciarSesion(email, AltasContabilidad.PasswordInicial));
+                string email = sitio.CrearGestor();
+                Assert.False(sitio.NuevoNavegador().IniciarSesion(email, SiteFixture.PasswordInicial));
                 Assert.True(sitio.NuevoNavegador().IniciarSesion(email, nueva));
             }
             finally
             {
-                Editar(admin, id, AltasContabilidad.PasswordInicial);
+                Editar(admin, id, SiteFixture.PasswordInicial);
             }
         }
 
@@ -59,7 +59,7 @@ namespace SYSADEX.Tests
         {
             using var admin = sitio.ComoAdministrador();
             Assert.Contains("<h2>Configuración</h2>", Navegador.Texto(admin.Get("/Configuracion")));
-            using var gestor = AltasContabilidad.ComoGestor(sitio);
+            using var gestor = sitio.ComoGestor();
             Assert.Contains("<h2>Informes</h2>", Navegador.Texto(gestor.Get("/Informes")));
             foreach (var (pagina, titulo) in new[] { ("IngresosYGastos", "Ingresos y gastos"), ("EstadoComunidad", "Estado de la comunidad") })
             {

@@ -13,26 +13,7 @@ namespace SYSADEX.Tests
     /// </summary>
     public static class AltasContabilidad
     {
-        public const string PasswordInicial = "Cambiar123!";
-
         public static string Unico(string prefijo) => prefijo + Guid.NewGuid().ToString("N").Substring(0, 8);
-
-        /// <summary>Da de alta un administrador de fincas activo; su login recibe default_pass.</summary>
-        public static string CrearGestor(SiteFixture sitio)
-        {
-            using var admin = sitio.ComoAdministrador();
-            string email = Unico("gestor") + "@prueba.es";
-            var r = admin.Post("/AdministradorFincas/Create", ("Nombre", "Gestor"), ("Email", email), ("Activo", "true"));
-            Assert.Equal(HttpStatusCode.Redirect, r.StatusCode);
-            return email;
-        }
-
-        public static Navegador ComoGestor(SiteFixture sitio)
-        {
-            var nav = sitio.NuevoNavegador();
-            Assert.True(nav.IniciarSesion(CrearGestor(sitio), PasswordInicial));
-            return nav;
-        }
 
         /// <summary>Los elementos (Text, Value) de una lista JSON de las acciones Get* de Recibos.</summary>
         public static (string Text, string Value)[] Lista(Navegador nav, string accion, string campo, object valor)
@@ -100,7 +81,7 @@ namespace SYSADEX.Tests
         public ContabilidadTests(SiteFixture sitio) { this.sitio = sitio; }
 
         private static Navegador gestor;
-        private Navegador Gestor() => gestor ??= AltasContabilidad.ComoGestor(sitio);
+        private Navegador Gestor() => gestor ??= sitio.ComoGestor();
 
         [Fact]
         public void ElAdministradorGestionaCuentas()

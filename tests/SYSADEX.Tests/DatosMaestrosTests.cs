@@ -9,8 +9,6 @@ namespace SYSADEX.Tests
     [Collection("Sitio")]
     public class DatosMaestrosTests
     {
-        /// <summary>Parametros "default_pass" of seed.sql: the password new logins get.</summary>
-        private const string PasswordPorDefecto = "Cambiar123!";
         private readonly SiteFixture sitio;
         public DatosMaestrosTests(SiteFixture sitio) { this.sitio = sitio; }
 
@@ -34,7 +32,7 @@ namespace SYSADEX.Tests
         private static string Fila(HttpResponseMessage lista, string texto) =>
             Regex.Match(Navegador.Texto(lista), "<tr>(?:(?!</tr>).)*" + Regex.Escape(texto) + ".*?</tr>", RegexOptions.Singleline).Value;
 
-        private bool PuedeEntrar(string email) => sitio.NuevoNavegador().IniciarSesion(email, PasswordPorDefecto);
+        private bool PuedeEntrar(string email) => sitio.NuevoNavegador().IniciarSesion(email, SiteFixture.PasswordInicial);
 
         private static int CrearAdministradorFincas(Navegador admin, string email)
         {
@@ -49,7 +47,7 @@ namespace SYSADEX.Tests
             email = Unico("gestor") + "@ejemplo.es";
             id = CrearAdministradorFincas(admin, email);
             var gestor = sitio.NuevoNavegador();
-            Assert.True(gestor.IniciarSesion(email, PasswordPorDefecto));
+            Assert.True(gestor.IniciarSesion(email, SiteFixture.PasswordInicial));
             return gestor;
         }
 

@@ -34,11 +34,9 @@ namespace SYSADEX.Tests
         [Fact]
         public void LasListasDeCadaJerarquiaTraenSoloSuTipo()
         {
-            string marca = Guid.NewGuid().ToString("N"), email = "gestor" + marca + "@ejemplo.es";
+            string marca = Guid.NewGuid().ToString("N");
             using var admin = sitio.ComoAdministrador();
-            Assert.Equal(HttpStatusCode.Redirect, admin.Post("/AdministradorFincas/Create", ("Nombre", "Gestor " + marca), ("Email", email), ("Activo", "true")).StatusCode);
-            using var gestor = sitio.NuevoNavegador();
-            Assert.True(gestor.IniciarSesion(email, "Cambiar123!"));
+            using var gestor = sitio.ComoGestor(sitio.CrearGestor("Gestor " + marca));
             Assert.Equal(HttpStatusCode.Redirect, gestor.Post("/Propietario/Create", ("Nombre", "Propietario " + marca), ("Activo", "true")).StatusCode);
             foreach (var (controlador, titulo) in new[] { ("Noticias", "Noticia "), ("Anuncios", "Anuncio ") })
                 Assert.Equal(HttpStatusCode.Redirect, gestor.Post($"/{controlador}/Create?privada=false", ("Privada", "false"), ("Titulo", titulo + marca),

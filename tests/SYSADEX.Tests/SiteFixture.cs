@@ -80,6 +80,26 @@ namespace SYSADEX.Tests
 
         public const string Admin = "admin@sysadex.local", AdminPassword = "Admin123!";
 
+        /// <summary>Parametros "default_pass" of seed.sql: the password new logins get.</summary>
+        public const string PasswordInicial = "Cambiar123!";
+
+        /// <summary>Creates an active property manager through the administrator's form; its login gets default_pass.</summary>
+        public string CrearGestor(string nombre = "Gestor")
+        {
+            using var admin = ComoAdministrador();
+            string email = "gestor" + Guid.NewGuid().ToString("N") + "@ejemplo.es";
+            Assert.Equal(HttpStatusCode.Redirect, admin.Post("/AdministradorFincas/Create", ("Nombre", nombre), ("Email", email), ("Activo", "true")).StatusCode);
+            return email;
+        }
+
+        /// <summary>A client signed in as a new property manager.</summary>
+        public Navegador ComoGestor(string email = null)
+        {
+            var nav = NuevoNavegador();
+            Assert.True(nav.IniciarSesion(email ?? CrearGestor(), PasswordInicial));
+            return nav;
+        }
+
         /// <summary>A client signed in as the seeded administrator.</summary>
         public Navegador ComoAdministrador()
         {
