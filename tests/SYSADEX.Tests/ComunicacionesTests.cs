@@ -16,15 +16,13 @@ namespace SYSADEX.Tests
         private readonly SiteFixture sitio;
         public ComunicacionesTests(SiteFixture sitio) { this.sitio = sitio; }
 
-        private static string Unico(string prefijo) => prefijo + Guid.NewGuid().ToString("N").Substring(0, 8);
-
         /// <summary>
         /// Un administrador de fincas nuevo (dado de alta por el administrador; su login recibe
         /// default_pass) con una comunidad suya dada de alta por su formulario; devuelve el id de esta.
         /// </summary>
         private Navegador Gestor(out int idComunidad)
         {
-            string direccion = Unico("Calle ");
+            string direccion = Navegador.Unico("Calle ");
             var nav = sitio.ComoGestor();
             Assert.Equal(HttpStatusCode.Redirect, nav.Post("/Comunidades/Create", ("Direccion", direccion), ("Localidad", "Pruebas"), ("Activa", "true")).StatusCode);
             idComunidad = int.Parse(Regex.Match(Navegador.Texto(nav.Get("/Incidencias/Create")), "<option value=\"(\\d+)\">" + direccion).Groups[1].Value);
@@ -66,7 +64,7 @@ namespace SYSADEX.Tests
         public void ElGestorGestionaIncidenciasYSusComentarios()
         {
             using var nav = Gestor(out int comunidad);
-            string a = Unico("Gotera "), b = Unico("Ascensor ");
+            string a = Navegador.Unico("Gotera "), b = Navegador.Unico("Ascensor ");
             foreach (var t in new[] { a, b })
                 Assert.Equal(HttpStatusCode.Redirect, Enviar(nav, "/Incidencias/Create", ("IdComunidad", comunidad.ToString()), ("Texto", t), ("IdCategoria", "2")).StatusCode);
             var lista = Navegador.Texto(nav.Get("/Incidencias"));
@@ -84,7 +82,7 @@ namespace SYSADEX.Tests
 
             // Comentarios: el enlace lleva a su lista; alta, edición y baja.
             Assert.Equal("/ComentariosIncidencias?idIncidencia=" + id, nav.Get("/Incidencias/Comentarios/" + id).Headers.Location.OriginalString);
-            string c1 = Unico("Comentario "), c2 = Unico("Comentario ");
+            string c1 = Navegador.Unico("Comentario "), c2 = Navegador.Unico("Comentario ");
             foreach (var c in new[] { c1, c2 })
                 Assert.Equal(HttpStatusCode.Redirect, Enviar(nav, "/ComentariosIncidencias/Create?idIncidencia=" + id, ("Texto", c)).StatusCode);
             var comentarios = Navegador.Texto(nav.Get("/ComentariosIncidencias?idIncidencia=" + id));
@@ -108,7 +106,7 @@ namespace SYSADEX.Tests
         public void LaIncidenciaYSuEnlaceConLaComunidadSeGuardanJuntos()
         {
             using var nav = Gestor(out int comunidad);
-            string bien = Unico("Incidencia "), mal = Unico("Incidencia ");
+            string bien = Navegador.Unico("Incidencia "), mal = Navegador.Unico("Incidencia ");
             Assert.Equal(HttpStatusCode.Redirect, Enviar(nav, "/Incidencias/Create", ("IdComunidad", comunidad.ToString()), ("Texto", bien)).StatusCode);
             Assert.Equal(comunidad.ToString(), Sql($"SELECT cc.IdComunidad FROM Comunicaciones c JOIN ComunicacionesComunidades cc ON cc.IdComunicacion = c.IdComunicacion WHERE c.Texto = '{bien}'"));
             // Una comunidad que no existe hace fallar el enlace, y la incidencia tampoco se guarda.
@@ -120,7 +118,7 @@ namespace SYSADEX.Tests
         public void ElGestorGestionaSugerenciasConSuComunidad()
         {
             using var nav = Gestor(out int comunidad);
-            string a = Unico("Sugerencia "), b = Unico("Sugerencia ");
+            string a = Navegador.Unico("Sugerencia "), b = Navegador.Unico("Sugerencia ");
             foreach (var t in new[] { a, b })
                 Assert.Equal(HttpStatusCode.Redirect, Enviar(nav, "/Sugerencias/Create", ("IdComunidad", comunidad.ToString()), ("Texto", t)).StatusCode);
             var lista = Navegador.Texto(nav.Get("/Sugerencias"));
@@ -132,7 +130,7 @@ namespace SYSADEX.Tests
             Assert.Contains(a + " bis", lista);
             Assert.DoesNotContain(b, lista);
             // Sin comunidad el formulario vuelve con su mensaje.
-            var r = Enviar(nav, "/Sugerencias/Create", ("Texto", Unico("Sugerencia ")));
+            var r = Enviar(nav, "/Sugerencias/Create", ("Texto", Navegador.Unico("Sugerencia ")));
             Assert.Equal(HttpStatusCode.OK, r.StatusCode);
             Assert.Contains("La comunidad es obligatoria", Navegador.Texto(r));
         }
@@ -143,7 +141,7 @@ namespace SYSADEX.Tests
             using var nav = Gestor(out _);
             foreach (var (controlador, parametro) in new[] { ("Noticias", "privada"), ("Anuncios", "privado") })
             {
-                string publica = Unico("Publica "), privada = Unico("Privada ");
+                string publica = Navegador.Unico("Publica "), privada = Navegador.Unico("Privada ");
                 foreach (var (titulo, marca) in new[] { (publica, "false"), (privada, "true") })
                     Assert.Equal(HttpStatusCode.Redirect, Enviar(nav, $"/{controlador}/Create?{parametro}={marca}", ("Titulo", titulo), ("Texto", "Texto de " + titulo),
                         ("FechaInicio", "2030-01-01"), ("FechaFin", "2030-02-01"), ("IdCategoria", "1")).StatusCode);
@@ -175,14 +173,14 @@ namespace SYSADEX.Tests
                 var ids = new List<int>();
                 for (int i = 0; i < 2; i++)
                 {
-                    string titulo = Unico("Comunicacion ");
+                    string titulo = Navegador.Unico("Comunicacion ");
                     if (controlador == "Sugerencias")
                         Enviar(nav, "/Sugerencias/Create", ("IdComunidad", comunidad.ToString()), ("Texto", titulo));
                     else
                         Enviar(nav, $"/{controlador}/Create?privado=false&privada=false", ("Titulo", titulo), ("Texto", titulo), ("FechaInicio", "2030-01-01"), ("FechaFin", "2030-02-01"));
                     ids.Add(Id(Navegador.Texto(nav.Get($"/{controlador}")), titulo));
                 }
-                var comentarios = ids.Select(_ => Unico("Comentario ")).ToArray();
+                var comentarios = ids.Select(_ => Navegador.Unico("Comentario ")).ToArray();
                 for (int i = 0; i < 2; i++)
                 {
                     string lista = nav.Get($"/{controlador}/Comentarios/{ids[i]}").Headers.Location.OriginalString;
@@ -204,7 +202,7 @@ namespace SYSADEX.Tests
         public void UnaComunicacionSePublicaEnComunidadesQueSeAnadenYSeQuitan()
         {
             using var nav = Gestor(out int comunidad);
-            string titulo = Unico("Noticia ");
+            string titulo = Navegador.Unico("Noticia ");
             Enviar(nav, "/Noticias/Create?privada=true", ("Titulo", titulo), ("Texto", titulo), ("FechaInicio", "2030-01-01"), ("FechaFin", "2030-02-01"));
             int id = Id(Navegador.Texto(nav.Get("/Noticias?privada=true")), titulo);
             Assert.Equal("/ComunicacionesComunidades/Index/" + id, nav.Get("/Noticias/Comunidades/" + id).Headers.Location.OriginalString);
@@ -223,7 +221,7 @@ namespace SYSADEX.Tests
         public void UnFicheroSubidoQuedaEnUploadsYSuRegistroLoLista()
         {
             using var nav = Gestor(out _);
-            string titulo = Unico("Acta "), nombre = Unico("acta") + ".txt";
+            string titulo = Navegador.Unico("Acta "), nombre = Navegador.Unico("acta") + ".txt";
             using var cliente = new HttpClient(new HttpClientHandler { CookieContainer = nav.Cookies }) { BaseAddress = sitio.Direccion };
             var formulario = new MultipartFormDataContent
             {
@@ -257,7 +255,7 @@ namespace SYSADEX.Tests
             using var nav = sitio.ComoAdministrador();
             foreach (var (controlador, clave) in new[] { ("EstadosComunicacion", "IdEstado"), ("CategoriasComunicacion", "IdCategoria") })
             {
-                string a = Unico("Valor "), b = Unico("Valor ");
+                string a = Navegador.Unico("Valor "), b = Navegador.Unico("Valor ");
                 foreach (var d in new[] { a, b })
                     Assert.Equal(HttpStatusCode.Redirect, nav.Post($"/{controlador}/Create", ("Descripcion", d)).StatusCode);
                 var lista = Navegador.Texto(nav.Get("/" + controlador));

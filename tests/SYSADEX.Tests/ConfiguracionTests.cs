@@ -14,8 +14,8 @@ namespace SYSADEX.Tests
         public void ElAdministradorGestionaParametros()
         {
             using var nav = sitio.ComoAdministrador();
-            Assert.Equal(new[] { "/Parametros" }, AltasContabilidad.Menu(Navegador.Texto(nav.Get("/Sidebar/Configuracion"))));
-            string a = AltasContabilidad.Unico("clave_"), b = AltasContabilidad.Unico("clave_");
+            Assert.Equal(new[] { "/Parametros" }, Navegador.Menu(Navegador.Texto(nav.Get("/Sidebar/Configuracion"))));
+            string a = Navegador.Unico("clave_"), b = Navegador.Unico("clave_");
             foreach (var clave in new[] { a, b })
                 Assert.Equal(HttpStatusCode.Redirect, nav.Post("/Parametros/Create", ("Clave", clave), ("Valor", "1"), ("Descripcion", "Prueba")).StatusCode);
             var lista = Navegador.Texto(nav.Get("/Parametros"));
@@ -36,7 +36,7 @@ namespace SYSADEX.Tests
         {
             using var admin = sitio.ComoAdministrador();
             int id = AltasContabilidad.IdDeFila(Navegador.Texto(admin.Get("/Parametros")), ">default_pass<");
-            string nueva = AltasContabilidad.Unico("Clave!");
+            string nueva = Navegador.Unico("Clave!");
             Editar(admin, id, nueva);
             try
             {
@@ -65,7 +65,7 @@ namespace SYSADEX.Tests
             {
                 var html = Navegador.Texto(gestor.Get("/Informes/" + pagina));
                 Assert.Contains("<h2>" + titulo + "</h2>", html);
-                Assert.Equal(new[] { "/Error/EnConstruccion", "/Error/EnConstruccion" }, AltasContabilidad.Menu(html));
+                Assert.Equal(new[] { "/Error/EnConstruccion", "/Error/EnConstruccion" }, Navegador.Menu(html));
             }
             Assert.Contains("<h2>En construcción</h2>", Navegador.Texto(gestor.Get("/Error/EnConstruccion")));
         }

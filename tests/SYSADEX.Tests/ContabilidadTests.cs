@@ -13,8 +13,6 @@ namespace SYSADEX.Tests
     /// </summary>
     public static class AltasContabilidad
     {
-        public static string Unico(string prefijo) => prefijo + Guid.NewGuid().ToString("N").Substring(0, 8);
-
         /// <summary>Los elementos (Text, Value) de una lista JSON de las acciones Get* de Recibos.</summary>
         public static (string Text, string Value)[] Lista(Navegador nav, string accion, string campo, object valor)
         {
@@ -62,10 +60,6 @@ namespace SYSADEX.Tests
             int.Parse(Regex.Match(html, "<tr>(?:(?!</tr>).)*?" + Regex.Escape(texto) + "(?:(?!</tr>).)*?/" + accion + "/(\\d+)",
                 RegexOptions.Singleline).Groups[1].Value);
 
-        public static string[] Menu(string html) =>
-            Regex.Matches(Regex.Match(html, "<aside>(.*?)</aside>", RegexOptions.Singleline).Groups[1].Value, "href=\"([^\"]+)\"")
-                 .Select(m => m.Groups[1].Value).ToArray();
-
         /// <summary>Las celdas de las filas de la tabla que contienen el texto.</summary>
         public static string[][] Filas(string html, string texto) =>
             Regex.Matches(html, "<tr>(.*?)</tr>", RegexOptions.Singleline).Select(m => m.Groups[1].Value)
@@ -87,10 +81,10 @@ namespace SYSADEX.Tests
         public void ElAdministradorGestionaCuentas()
         {
             using var nav = sitio.ComoAdministrador();
-            string grupo = AltasContabilidad.Unico("Grupo ");
+            string grupo = Navegador.Unico("Grupo ");
             Assert.Equal(HttpStatusCode.Redirect, nav.Post("/Grupos/Create", ("Descripcion", grupo)).StatusCode);
             string idGrupo = Regex.Match(Navegador.Texto(nav.Get("/Cuentas/Create")), "<option value=\"(\\d+)\">" + grupo + "<").Groups[1].Value;
-            string a = AltasContabilidad.Unico("Cuenta "), b = AltasContabilidad.Unico("Cuenta ");
+            string a = Navegador.Unico("Cuenta "), b = Navegador.Unico("Cuenta ");
             foreach (var c in new[] { a, b })
                 Assert.Equal(HttpStatusCode.Redirect, nav.Post("/Cuentas/Create", ("IdGrupo", idGrupo), ("Descripcion", c), ("DH", "D")).StatusCode);
             var lista = Navegador.Texto(nav.Get("/Cuentas"));
@@ -113,13 +107,13 @@ namespace SYSADEX.Tests
         public void ElGestorGestionaSubcuentas()
         {
             using var admin = sitio.ComoAdministrador();
-            string grupo = AltasContabilidad.Unico("Grupo "), cuenta = AltasContabilidad.Unico("Cuenta ");
+            string grupo = Navegador.Unico("Grupo "), cuenta = Navegador.Unico("Cuenta ");
             admin.Post("/Grupos/Create", ("Descripcion", grupo));
             string idGrupo = Regex.Match(Navegador.Texto(admin.Get("/Cuentas/Create")), "<option value=\"(\\d+)\">" + grupo + "<").Groups[1].Value;
             admin.Post("/Cuentas/Create", ("IdGrupo", idGrupo), ("Descripcion", cuenta), ("DH", "D"));
             var nav = Gestor();
             string idCuenta = Regex.Match(Navegador.Texto(nav.Get("/Subcuentas/Create")), "<option value=\"(\\d+)\">" + cuenta + "<").Groups[1].Value;
-            string a = AltasContabilidad.Unico("Subcuenta "), b = AltasContabilidad.Unico("Subcuenta ");
+            string a = Navegador.Unico("Subcuenta "), b = Navegador.Unico("Subcuenta ");
             foreach (var s in new[] { a, b })
                 Assert.Equal(HttpStatusCode.Redirect, nav.Post("/Subcuentas/Create", ("IdCuenta", idCuenta), ("IdComunidad", "7"), ("Descripcion", s)).StatusCode);
             var lista = Navegador.Texto(nav.Get("/Subcuentas"));
@@ -136,7 +130,7 @@ namespace SYSADEX.Tests
         public void ElAdministradorGestionaFormasDeCobro()
         {
             using var nav = sitio.ComoAdministrador();
-            string a = AltasContabilidad.Unico("Forma "), b = AltasContabilidad.Unico("Forma ");
+            string a = Navegador.Unico("Forma "), b = Navegador.Unico("Forma ");
             foreach (var f in new[] { a, b })
                 Assert.Equal(HttpStatusCode.Redirect, nav.Post("/FormasCobro/Create", ("FormaCobroDesc", f)).StatusCode);
             var lista = Navegador.Texto(nav.Get("/FormasCobro"));
@@ -153,13 +147,13 @@ namespace SYSADEX.Tests
         public void ElGestorGestionaRecibos()
         {
             var nav = Gestor();
-            string dir = AltasContabilidad.Unico("Calle ");
+            string dir = Navegador.Unico("Calle ");
             int comunidad = AltasContabilidad.Comunidad(nav, dir, 1);
             int propiedad = AltasContabilidad.Propiedad(nav, comunidad, "1A", "100");
-            string nombre = AltasContabilidad.Unico("Ana");
+            string nombre = Navegador.Unico("Ana");
             int propietario = AltasContabilidad.Propietario(nav, nombre, propiedad, "100");
             Assert.Contains(dir + " (Pruebas)", Navegador.Texto(nav.Get("/Recibos/Create")));
-            string a = AltasContabilidad.Unico("Recibo "), b = AltasContabilidad.Unico("Recibo ");
+            string a = Navegador.Unico("Recibo "), b = Navegador.Unico("Recibo ");
             foreach (var concepto in new[] { a, b })
                 Assert.Equal(HttpStatusCode.Redirect, nav.Post("/Recibos/Create", ("IdComunidad", comunidad.ToString()), ("IdPropiedad", propiedad.ToString()),
                     ("PropietarioIdPersona", propietario.ToString()), ("Fecha", "2024-05-01"), ("Concepto", concepto), ("Importe", "12,5"), ("IdFormaCobro", "2")).StatusCode);
@@ -188,14 +182,14 @@ namespace SYSADEX.Tests
         public void LasListasJsonEncadenanComunidadPropiedadYPropietario()
         {
             var nav = Gestor();
-            int comunidad = AltasContabilidad.Comunidad(nav, AltasContabilidad.Unico("Calle "), 2);
+            int comunidad = AltasContabilidad.Comunidad(nav, Navegador.Unico("Calle "), 2);
             int propiedad = AltasContabilidad.Propiedad(nav, comunidad, "2B", "10");
-            string nombre = AltasContabilidad.Unico("Luis");
+            string nombre = Navegador.Unico("Luis");
             int propietario = AltasContabilidad.Propietario(nav, nombre, propiedad, "100");
             Assert.Equal(new[] { ("Vivienda 2B", propiedad.ToString()) }, AltasContabilidad.Lista(nav, "GetPropiedades", "idComunidad", comunidad));
             Assert.Equal(new[] { (nombre + " Prueba", propietario.ToString()) }, AltasContabilidad.Lista(nav, "GetPropietarios", "idPropiedad", propiedad));
             // Una comunidad sin propiedades da listas vacías.
-            int vacia = AltasContabilidad.Comunidad(nav, AltasContabilidad.Unico("Calle "), 2);
+            int vacia = AltasContabilidad.Comunidad(nav, Navegador.Unico("Calle "), 2);
             Assert.Empty(AltasContabilidad.Lista(nav, "GetPropiedades", "idComunidad", vacia));
             int sinDuenos = AltasContabilidad.Propiedad(nav, comunidad, "2C", "10");
             Assert.Empty(AltasContabilidad.Lista(nav, "GetPropietarios", "idPropiedad", sinDuenos));
@@ -205,16 +199,16 @@ namespace SYSADEX.Tests
         public void LaEmisionMasivaCreaUnReciboPorPropietarioConSuParteDeLaCuota()
         {
             var nav = Gestor();
-            int comunidad = AltasContabilidad.Comunidad(nav, AltasContabilidad.Unico("Calle "), 3);
+            int comunidad = AltasContabilidad.Comunidad(nav, Navegador.Unico("Calle "), 3);
             int p1 = AltasContabilidad.Propiedad(nav, comunidad, "1", "123,45");
-            string ana = AltasContabilidad.Unico("Ana"), eva = AltasContabilidad.Unico("Eva");
+            string ana = Navegador.Unico("Ana"), eva = Navegador.Unico("Eva");
             AltasContabilidad.Propietario(nav, ana, p1, "33,33");
             AltasContabilidad.Propietario(nav, eva, p1, "66,67");
             // Cuota cero y porcentaje cero no dan recibo.
-            AltasContabilidad.Propietario(nav, AltasContabilidad.Unico("Sin"), AltasContabilidad.Propiedad(nav, comunidad, "2", "0"), "100");
-            AltasContabilidad.Propietario(nav, AltasContabilidad.Unico("Sin"), AltasContabilidad.Propiedad(nav, comunidad, "3", "50"), "0");
+            AltasContabilidad.Propietario(nav, Navegador.Unico("Sin"), AltasContabilidad.Propiedad(nav, comunidad, "2", "0"), "100");
+            AltasContabilidad.Propietario(nav, Navegador.Unico("Sin"), AltasContabilidad.Propiedad(nav, comunidad, "3", "50"), "0");
             Assert.Equal(HttpStatusCode.OK, nav.Get("/Recibos/CreateMasivo").StatusCode);
-            string concepto = AltasContabilidad.Unico("Cuota ");
+            string concepto = Navegador.Unico("Cuota ");
             var r = nav.Post("/Recibos/CreateMasivo", ("IdTipoPeriodo", "3"), ("Comunidades", comunidad.ToString()), ("NumPeriodos", "1"),
                 ("Fecha", "2024-07-01"), ("Concepto", concepto));
             Assert.Equal(HttpStatusCode.Redirect, r.StatusCode);
@@ -242,8 +236,8 @@ namespace SYSADEX.Tests
             using var admin = sitio.ComoAdministrador();
             foreach (var pagina in new[] { "Grupos", "Cuentas", "Subcuentas", "EmisionRecibos", "GestionRecibos", "Diario" })
             {
-                Assert.Equal(new[] { "/Subcuentas", "/Recibos", "/Error/EnConstruccion" }, AltasContabilidad.Menu(Navegador.Texto(nav.Get("/Contabilidad/" + pagina))));
-                Assert.Equal(new[] { "/Grupos", "/Cuentas", "/FormasCobro" }, AltasContabilidad.Menu(Navegador.Texto(admin.Get("/Contabilidad/" + pagina))));
+                Assert.Equal(new[] { "/Subcuentas", "/Recibos", "/Error/EnConstruccion" }, Navegador.Menu(Navegador.Texto(nav.Get("/Contabilidad/" + pagina))));
+                Assert.Equal(new[] { "/Grupos", "/Cuentas", "/FormasCobro" }, Navegador.Menu(Navegador.Texto(admin.Get("/Contabilidad/" + pagina))));
             }
             Assert.Contains("<h2>Contabilidad</h2>", Navegador.Texto(nav.Get("/Contabilidad")));
         }

@@ -12,8 +12,6 @@ namespace SYSADEX.Tests
         private readonly SiteFixture sitio;
         public DatosMaestrosTests(SiteFixture sitio) { this.sitio = sitio; }
 
-        private static string Unico(string prefijo) => prefijo + Guid.NewGuid().ToString("N").Substring(0, 10);
-
         private static string Destino(HttpResponseMessage r)
         {
             Assert.Equal(HttpStatusCode.Redirect, r.StatusCode);
@@ -44,7 +42,7 @@ namespace SYSADEX.Tests
         private Navegador NuevoGestor(out int id, out string email)
         {
             using var admin = sitio.ComoAdministrador();
-            email = Unico("gestor") + "@ejemplo.es";
+            email = Navegador.Unico("gestor") + "@ejemplo.es";
             id = CrearAdministradorFincas(admin, email);
             var gestor = sitio.NuevoNavegador();
             Assert.True(gestor.IniciarSesion(email, SiteFixture.PasswordInicial));
@@ -75,7 +73,7 @@ namespace SYSADEX.Tests
         public void ElAdministradorGestionaLosAdministradoresDeFincas()
         {
             using var admin = sitio.ComoAdministrador();
-            string email = Unico("af") + "@ejemplo.es";
+            string email = Navegador.Unico("af") + "@ejemplo.es";
             var r = admin.Post("/AdministradorFincas/Create", ("NombreComercial", "Fincas Sur"), ("Nombre", ""), ("Email", email), ("Activo", "false"));
             Assert.Equal(HttpStatusCode.OK, r.StatusCode);
             Assert.Contains("El campo Nombre es obligatorio.", Navegador.Texto(r));
@@ -95,7 +93,7 @@ namespace SYSADEX.Tests
         public void ElLoginDelAdministradorDeFincasSeCreaSeMueveYSeQuita()
         {
             using var admin = sitio.ComoAdministrador();
-            string email = Unico("af") + "@ejemplo.es", nuevo = Unico("af") + "@ejemplo.es";
+            string email = Navegador.Unico("af") + "@ejemplo.es", nuevo = Navegador.Unico("af") + "@ejemplo.es";
             int id = CrearAdministradorFincas(admin, email);
             Assert.True(PuedeEntrar(email));
 
@@ -111,7 +109,7 @@ namespace SYSADEX.Tests
         public void UnAdministradorDeFincasConComunidadesNoSeElimina()
         {
             using var gestor = NuevoGestor(out int id, out string email);
-            CrearComunidad(gestor, Unico("Calle "));
+            CrearComunidad(gestor, Navegador.Unico("Calle "));
             using var admin = sitio.ComoAdministrador();
             Assert.Equal("/Error/RelatedData", Destino(admin.Post("/AdministradorFincas/Delete/" + id)));
             Assert.Contains(email, Navegador.Texto(admin.Get("/AdministradorFincas")));
@@ -121,7 +119,7 @@ namespace SYSADEX.Tests
         public void ElAdministradorDeFincasGestionaLosPropietarios()
         {
             using var gestor = NuevoGestor();
-            string nombre = Unico("Prop");
+            string nombre = Navegador.Unico("Prop");
             var r = gestor.Post("/Propietario/Create", ("Nombre", ""), ("Apellidos", nombre), ("Activo", "true"));
             Assert.Equal(HttpStatusCode.OK, r.StatusCode);
             Assert.Contains("El campo Nombre es obligatorio.", Navegador.Texto(r));
@@ -140,7 +138,7 @@ namespace SYSADEX.Tests
         public void ElLoginDelPropietarioConEmailSeCreaSeMueveYSeQuita()
         {
             using var gestor = NuevoGestor();
-            string nombre = Unico("Prop"), email = Unico("p") + "@ejemplo.es", nuevo = Unico("p") + "@ejemplo.es";
+            string nombre = Navegador.Unico("Prop"), email = Navegador.Unico("p") + "@ejemplo.es", nuevo = Navegador.Unico("p") + "@ejemplo.es";
             int id = CrearPropietario(gestor, nombre, email);
             Assert.True(PuedeEntrar(email));
 
@@ -152,15 +150,15 @@ namespace SYSADEX.Tests
             Assert.False(PuedeEntrar(nuevo));
 
             // An active owner without an email is saved with no login.
-            CrearPropietario(gestor, Unico("Prop"));
+            CrearPropietario(gestor, Navegador.Unico("Prop"));
         }
 
         [Fact]
         public void UnPropietarioConPropiedadesNoSeEliminaYSusEnlacesLlevanASuDestino()
         {
             using var gestor = NuevoGestor();
-            string descripcion = Unico("Piso "), nombre = Unico("Prop");
-            int idPropiedad = CrearPropiedad(gestor, CrearComunidad(gestor, Unico("Calle ")), descripcion);
+            string descripcion = Navegador.Unico("Piso "), nombre = Navegador.Unico("Prop");
+            int idPropiedad = CrearPropiedad(gestor, CrearComunidad(gestor, Navegador.Unico("Calle ")), descripcion);
             int id = CrearPropietario(gestor, nombre);
             Destino(gestor.Post("/PropiedadesPropietarios/AsignarPropietario?idPropiedad=" + idPropiedad, ("IdPropiedad", idPropiedad.ToString()), ("PropietarioIdPersona", id.ToString()), ("Porcentaje", "100")));
 
@@ -180,7 +178,7 @@ namespace SYSADEX.Tests
         public void ElAdministradorDeFincasGestionaLasComunidades()
         {
             using var gestor = NuevoGestor(out int idGestor, out _);
-            string direccion = Unico("Calle ");
+            string direccion = Navegador.Unico("Calle ");
             int id = CrearComunidad(gestor, direccion);
             Assert.Contains("/Propiedades/Comunidad?idComunidad=" + id, Fila(gestor.Get("/Comunidades"), direccion));
             Assert.Contains("Gestor", Navegador.Texto(gestor.Get("/Comunidades/Details/" + id)));
@@ -199,8 +197,8 @@ namespace SYSADEX.Tests
         public void LasPropiedadesDeUnaComunidadSeCreanEditanYEliminan()
         {
             using var gestor = NuevoGestor();
-            int idComunidad = CrearComunidad(gestor, Unico("Calle "));
-            string descripcion = Unico("Piso "), lista = "/Propiedades/Comunidad?idComunidad=" + idComunidad;
+            int idComunidad = CrearComunidad(gestor, Navegador.Unico("Calle "));
+            string descripcion = Navegador.Unico("Piso "), lista = "/Propiedades/Comunidad?idComunidad=" + idComunidad;
             var r = gestor.Post("/Propiedades/Create?idComunidad=" + idComunidad, ("IdComunidad", idComunidad.ToString()), ("PropiedadDesc", descripcion), ("IdTipo", ""));
             Assert.Contains("The IdTipo field is required.", Navegador.Texto(r));
             Assert.Contains("value=\"" + descripcion + "\"", Navegador.Texto(r));
@@ -217,8 +215,8 @@ namespace SYSADEX.Tests
         public void SeAsignaYSeDesasignaUnPropietarioDeUnaPropiedad()
         {
             using var gestor = NuevoGestor();
-            int idComunidad = CrearComunidad(gestor, Unico("Calle "));
-            string descripcion = Unico("Piso "), nombre = Unico("Prop"), lista = "/Propiedades/Comunidad?idComunidad=" + idComunidad;
+            int idComunidad = CrearComunidad(gestor, Navegador.Unico("Calle "));
+            string descripcion = Navegador.Unico("Piso "), nombre = Navegador.Unico("Prop"), lista = "/Propiedades/Comunidad?idComunidad=" + idComunidad;
             int idPropiedad = CrearPropiedad(gestor, idComunidad, descripcion);
             int id = CrearPropietario(gestor, nombre);
 
@@ -240,8 +238,8 @@ namespace SYSADEX.Tests
         public void LasAsignacionesDePropiedadesSeGestionanDesdeSuLista()
         {
             using var gestor = NuevoGestor();
-            string descripcion = Unico("Piso "), nombre = Unico("Prop");
-            string idPropiedad = CrearPropiedad(gestor, CrearComunidad(gestor, Unico("Calle ")), descripcion).ToString();
+            string descripcion = Navegador.Unico("Piso "), nombre = Navegador.Unico("Prop");
+            string idPropiedad = CrearPropiedad(gestor, CrearComunidad(gestor, Navegador.Unico("Calle ")), descripcion).ToString();
             string idPropietario = CrearPropietario(gestor, nombre).ToString();
 
             Assert.Equal("/PropiedadesPropietarios", Destino(gestor.Post("/PropiedadesPropietarios/Create", ("IdPropiedad", idPropiedad), ("PropietarioIdPersona", idPropietario), ("Porcentaje", "50"))));
@@ -262,7 +260,7 @@ namespace SYSADEX.Tests
         public void ElAdministradorGestionaUnaListaMaestra(string controlador, string campo, string clave)
         {
             using var admin = sitio.ComoAdministrador();
-            string valor = Unico("Valor"), cambiado = Unico("Valor"), lista = "/" + controlador;
+            string valor = Navegador.Unico("Valor"), cambiado = Navegador.Unico("Valor"), lista = "/" + controlador;
             Assert.Equal(lista, Destino(admin.Post(lista + "/Create", (campo, valor))));
             int id = Id(admin.Get(lista), valor, lista + "/Edit/");
             Assert.Contains(valor, Navegador.Texto(admin.Get(lista + "/Details/" + id)));
@@ -276,7 +274,7 @@ namespace SYSADEX.Tests
         public void ElAdministradorGestionaLasProvincias()
         {
             using var admin = sitio.ComoAdministrador();
-            string nombre = Unico("Provincia"), cambiado = Unico("Provincia");
+            string nombre = Navegador.Unico("Provincia"), cambiado = Navegador.Unico("Provincia");
             var r = admin.Post("/Provincias/Create", ("Nombre", nombre), ("IdPais", ""));
             Assert.Contains("The IdPais field is required.", Navegador.Texto(r));
             Assert.Contains("value=\"" + nombre + "\"", Navegador.Texto(r));
@@ -297,8 +295,8 @@ namespace SYSADEX.Tests
         public void ElAdministradorDeFincasGestionaLosEjerciciosDeCargos()
         {
             using var gestor = NuevoGestor();
-            string direccion = Unico("Calle ");
-            string idComunidad = CrearComunidad(gestor, direccion).ToString(), idPropietario = CrearPropietario(gestor, Unico("Prop")).ToString();
+            string direccion = Navegador.Unico("Calle ");
+            string idComunidad = CrearComunidad(gestor, direccion).ToString(), idPropietario = CrearPropietario(gestor, Navegador.Unico("Prop")).ToString();
             var r = gestor.Post("/EjerciciosCargos/Create", ("IdComunidad", idComunidad), ("IdCargo", "1"), ("PropietarioIdPersona", idPropietario), ("FechaInicio", ""));
             Assert.Contains("The FechaInicio field is required.", Navegador.Texto(r));
             Assert.Contains("<option selected=\"selected\" value=\"" + idComunidad + "\">", Navegador.Texto(r));

@@ -12,10 +12,6 @@ namespace SYSADEX.Tests
         private readonly SiteFixture sitio;
         public SesionTests(SiteFixture sitio) { this.sitio = sitio; }
 
-        private static string[] Menu(string html) =>
-            Regex.Matches(Regex.Match(html, "<aside>(.*?)</aside>", RegexOptions.Singleline).Groups[1].Value, "href=\"([^\"]+)\"")
-                 .Select(m => m.Groups[1].Value).ToArray();
-
         [Fact]
         public void ElAdministradorVeSuMenuEnCadaSeccionYCadaEnlaceAbreUnaPagina()
         {
@@ -26,7 +22,7 @@ namespace SYSADEX.Tests
                 "/AdministradorFincas", "/TiposPropiedad", "/Cargos", "/Paises", "/Provincias",
                 "/EstadosComunicacion", "/CategoriasComunicacion", "/Grupos", "/Cuentas", "/FormasCobro", "/Parametros",
             };
-            var enlaces = Secciones.SelectMany(s => Menu(Navegador.Texto(nav.Get("/Sidebar/" + s)))).ToArray();
+            var enlaces = Secciones.SelectMany(s => Navegador.Menu(Navegador.Texto(nav.Get("/Sidebar/" + s)))).ToArray();
             Assert.Equal(esperado, enlaces);
             foreach (var enlace in enlaces)
                 Assert.True(nav.Get(enlace).StatusCode == HttpStatusCode.OK, enlace);
@@ -41,7 +37,7 @@ namespace SYSADEX.Tests
             var html = Navegador.Texto(r);
             Assert.Contains("El usuario o la contraseña no son correctos.", html);
             Assert.Contains("value=\"" + SiteFixture.Admin + "\"", html);
-            Assert.Empty(Menu(Navegador.Texto(nav.Get("/Sidebar/Contabilidad"))));
+            Assert.Empty(Navegador.Menu(Navegador.Texto(nav.Get("/Sidebar/Contabilidad"))));
         }
 
         [Fact]
@@ -49,7 +45,7 @@ namespace SYSADEX.Tests
         {
             using var nav = sitio.NuevoNavegador();
             foreach (var s in Secciones)
-                Assert.Empty(Menu(Navegador.Texto(nav.Get("/Sidebar/" + s))));
+                Assert.Empty(Navegador.Menu(Navegador.Texto(nav.Get("/Sidebar/" + s))));
         }
 
         [Fact]
@@ -68,7 +64,7 @@ namespace SYSADEX.Tests
         {
             using var nav = sitio.ComoAdministrador();
             nav.Get("/Account/LogOff");
-            Assert.Empty(Menu(Navegador.Texto(nav.Get("/Sidebar/Contabilidad"))));
+            Assert.Empty(Navegador.Menu(Navegador.Texto(nav.Get("/Sidebar/Contabilidad"))));
         }
     }
 }

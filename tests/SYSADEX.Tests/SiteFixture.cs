@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
+using System.Linq;
 using System.Net;
 using System.Net.Http;
 using System.Net.Sockets;
@@ -144,6 +145,14 @@ namespace SYSADEX.Tests
             var r = Post("/Account/Login", ("UserName", usuario), ("Password", password));
             return r.StatusCode == HttpStatusCode.Redirect;
         }
+
+        /// <summary>A name made unique with a random suffix, so tests sharing one database do not collide.</summary>
+        public static string Unico(string prefijo) => prefijo + Guid.NewGuid().ToString("N").Substring(0, 10);
+
+        /// <summary>The links of the section menu (the layout's aside) of a page.</summary>
+        public static string[] Menu(string html) =>
+            Regex.Matches(Regex.Match(html, "<aside>(.*?)</aside>", RegexOptions.Singleline).Groups[1].Value, "href=\"([^\"]+)\"")
+                 .Select(m => m.Groups[1].Value).ToArray();
 
         public static string Texto(HttpResponseMessage r) => WebUtility.HtmlDecode(r.Content.ReadAsStringAsync().Result);
 
