@@ -31,7 +31,8 @@ stop() { kill "${pids[@]}" 2>/dev/null || true; wait 2>/dev/null || true; rm -rf
 trap stop EXIT
 trap 'exit 0' INT TERM
 
-fastcgi-mono-server4 --applications=/:"$site" --socket=tcp:127.0.0.1:$fastcgi_port \
+# Mono compiles the views under $TMPDIR: one folder per start, so two sites do not share it.
+TMPDIR="$run" fastcgi-mono-server4 --applications=/:"$site" --socket=tcp:127.0.0.1:$fastcgi_port \
     --logfile="$run/fastcgi.log" > "$run/fastcgi.out" 2>&1 &
 pids+=($!)
 nginx -c "$run/nginx.conf" -p "$run" &

@@ -52,9 +52,10 @@ namespace SYSADEX.Tests
             return nav.Post(ruta, enviados);
         }
 
-        private string Sql(string consulta)
+        /// <summary>Una consulta a la base de datos del sitio; el valor va como su parámetro @valor.</summary>
+        private string Sql(string consulta, string valor)
         {
-            var p = Process.Start(new ProcessStartInfo("sqlite3", new[] { sitio.BaseDeDatos, consulta }) { RedirectStandardOutput = true });
+            var p = Process.Start(new ProcessStartInfo("sqlite3", new[] { sitio.BaseDeDatos, $".parameter set @valor \"{valor}\"", consulta }) { RedirectStandardOutput = true });
             string salida = p.StandardOutput.ReadToEnd().Trim();
             p.WaitForExit();
             return salida;
@@ -108,10 +109,10 @@ namespace SYSADEX.Tests
             using var nav = Gestor(out int comunidad);
             string bien = Navegador.Unico("Incidencia "), mal = Navegador.Unico("Incidencia ");
             Assert.Equal(HttpStatusCode.Redirect, Enviar(nav, "/Incidencias/Create", ("IdComunidad", comunidad.ToString()), ("Texto", bien)).StatusCode);
-            Assert.Equal(comunidad.ToString(), Sql($"SELECT cc.IdComunidad FROM Comunicaciones c JOIN ComunicacionesComunidades cc ON cc.IdComunicacion = c.IdComunicacion WHERE c.Texto = '{bien}'"));
+            Assert.Equal(comunidad.ToString(), Sql("SELECT cc.IdComunidad FROM Comunicaciones c JOIN ComunicacionesComunidades cc ON cc.IdComunicacion = c.IdComunicacion WHERE c.Texto = @valor", bien));
             // Una comunidad que no existe hace fallar el enlace, y la incidencia tampoco se guarda.
             Assert.Equal(HttpStatusCode.Redirect, Enviar(nav, "/Incidencias/Create", ("IdComunidad", "999999"), ("Texto", mal)).StatusCode);
-            Assert.Equal("0", Sql($"SELECT COUNT(*) FROM Comunicaciones WHERE Texto = '{mal}'"));
+            Assert.Equal("0", Sql("SELECT COUNT(*) FROM Comunicaciones WHERE Texto = @valor", mal));
         }
 
         [Fact]
@@ -247,6 +248,14 @@ namespace SYSADEX.Tests
             Assert.Equal(HttpStatusCode.Redirect, nav.Post("/Biblioteca/Delete/" + id).StatusCode);
             Assert.DoesNotContain(titulo, Navegador.Texto(nav.Get("/Biblioteca?privada=false")));
             File.Delete(fichero);
+            // Sin fichero responde con el mensaje de la acción y no guarda nada.
+            formulario = new MultipartFormDataContent
+            {
+                { new StringContent("false"), "Privada" }, { new StringContent(titulo), "Titulo" },
+                { new StringContent("Acta de la junta"), "Texto" }, { new StringContent("1"), "IdCategoria" },
+            };
+            Assert.Contains("subido correctamente.", Navegador.Texto(cliente.PostAsync("/Biblioteca/AjaxUpload", formulario).Result));
+            Assert.DoesNotContain(titulo, Navegador.Texto(nav.Get("/Biblioteca?privada=false")));
         }
 
         [Fact]

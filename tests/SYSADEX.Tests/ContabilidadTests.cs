@@ -207,6 +207,8 @@ namespace SYSADEX.Tests
             // Cuota cero y porcentaje cero no dan recibo.
             AltasContabilidad.Propietario(nav, Navegador.Unico("Sin"), AltasContabilidad.Propiedad(nav, comunidad, "2", "0"), "100");
             AltasContabilidad.Propietario(nav, Navegador.Unico("Sin"), AltasContabilidad.Propiedad(nav, comunidad, "3", "50"), "0");
+            // Una propiedad sin cuota tampoco, y no impide los recibos de las demás.
+            AltasContabilidad.Propietario(nav, Navegador.Unico("Sin"), AltasContabilidad.Propiedad(nav, comunidad, "4", ""), "100");
             Assert.Equal(HttpStatusCode.OK, nav.Get("/Recibos/CreateMasivo").StatusCode);
             string concepto = Navegador.Unico("Cuota ");
             var r = nav.Post("/Recibos/CreateMasivo", ("IdTipoPeriodo", "3"), ("Comunidades", comunidad.ToString()), ("NumPeriodos", "1"),
@@ -215,6 +217,22 @@ namespace SYSADEX.Tests
             var filas = AltasContabilidad.Filas(Navegador.Texto(nav.Get("/Recibos")), concepto);
             Assert.Equal(new[] { (ana + " Prueba", "41,15"), (eva + " Prueba", "82,3") },
                 filas.Select(f => (f[2], f[6])).OrderBy(f => f.Item1.StartsWith("Ana") ? 0 : 1));
+        }
+
+        [Fact]
+        public void LaEmisionMasivaCobraLaCuotaEditada()
+        {
+            var nav = Gestor();
+            int comunidad = AltasContabilidad.Comunidad(nav, Navegador.Unico("Calle "), 3);
+            int propiedad = AltasContabilidad.Propiedad(nav, comunidad, "Local B", "200");
+            AltasContabilidad.Propietario(nav, Navegador.Unico("Ana"), propiedad, "100");
+            Assert.Equal(HttpStatusCode.Redirect, nav.Post("/Propiedades/Edit/" + propiedad, ("IdPropiedad", propiedad.ToString()),
+                ("IdComunidad", comunidad.ToString()), ("PropiedadDesc", "Local C"), ("IdTipo", "1"), ("Cuota", "250")).StatusCode);
+            Assert.Equal(new[] { ("Vivienda Local C", propiedad.ToString()) }, AltasContabilidad.Lista(nav, "GetPropiedades", "idComunidad", comunidad));
+            string concepto = Navegador.Unico("Cuota ");
+            Assert.Equal(HttpStatusCode.Redirect, nav.Post("/Recibos/CreateMasivo", ("IdTipoPeriodo", "3"), ("Comunidades", comunidad.ToString()),
+                ("NumPeriodos", "1"), ("Fecha", "2024-07-01"), ("Concepto", concepto)).StatusCode);
+            Assert.Equal("250", AltasContabilidad.Filas(Navegador.Texto(nav.Get("/Recibos")), concepto).Single()[6]);
         }
 
         [Fact]

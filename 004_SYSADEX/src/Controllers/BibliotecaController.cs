@@ -138,7 +138,7 @@ namespace SYSADEX.Controllers
             }
             return new SYSADEX.Helpers.Util.FileUploadJsonResult
             {
-                Data = new { Message = string.Format(SYSADEX.Resources.Biblioteca.Create.Subido, Path.GetFileName(file.FileName)) }
+                Data = new { Message = string.Format(SYSADEX.Resources.Biblioteca.Create.Subido, Path.GetFileName(ficheroname)) }
             };
         }
 

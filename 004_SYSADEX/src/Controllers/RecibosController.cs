@@ -104,7 +104,7 @@ namespace SYSADEX.Controllers
                                     recibo.PropietarioIdPersona = propietario.IdPersona;
                                     recibo.IdFormaCobro = propietario.FormaCobroIdFormaCobro.Value;
                                     PropiedadPropietario pp = db.PropiedadesPropietarios.Where(p => p.IdPropiedad == propiedad.IdPropiedad && p.PropietarioIdPersona == propietario.IdPersona).FirstOrDefault();
-                                    if (pp != null && propiedad.Cuota.Value > 0 && pp.Porcentaje > 0)
+                                    if (pp != null && propiedad.Cuota > 0 && pp.Porcentaje > 0)
                                     {
                                         recibo.Importe = Math.Round((propiedad.Cuota.Value * pp.Porcentaje) / 100, 2);
                                         db.Recibos.AddObject(recibo);

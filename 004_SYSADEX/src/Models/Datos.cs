@@ -14,6 +14,15 @@ namespace SYSADEX.Models
 	{
 		private static SYSADEXEntities1 db = new SYSADEXEntities1();
 
+		// The context outlives requests: the sets read here re-read their rows so changed values are used.
+		static Datos()
+		{
+			db.Personas.MergeOption = System.Data.Objects.MergeOption.OverwriteChanges;
+			db.Propiedades.MergeOption = System.Data.Objects.MergeOption.OverwriteChanges;
+			db.PropiedadesPropietarios.MergeOption = System.Data.Objects.MergeOption.OverwriteChanges;
+			db.Comunidades.MergeOption = System.Data.Objects.MergeOption.OverwriteChanges;
+		}
+
 		public static IList<Comunidad> GetComunidades(string email)
 		{
 			// Single throws unless exactly one person has this email.

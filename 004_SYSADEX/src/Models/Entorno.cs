@@ -10,6 +10,8 @@ namespace SYSADEX.Models
 		
 		public static Persona PersonaConectada(string email)
 		{
+			// The context outlives requests: re-read the row so a changed value is used.
+			db.Personas.MergeOption = System.Data.Objects.MergeOption.OverwriteChanges;
 			return db.Personas.Single(p => p.Email == email);
 		}
 
