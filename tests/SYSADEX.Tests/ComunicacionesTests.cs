@@ -110,9 +110,16 @@ namespace SYSADEX.Tests
             string bien = Navegador.Unico("Incidencia "), mal = Navegador.Unico("Incidencia ");
             Assert.Equal(HttpStatusCode.Redirect, Enviar(nav, "/Incidencias/Create", ("IdComunidad", comunidad.ToString()), ("Texto", bien)).StatusCode);
             Assert.Equal(comunidad.ToString(), Sql("SELECT cc.IdComunidad FROM Comunicaciones c JOIN ComunicacionesComunidades cc ON cc.IdComunicacion = c.IdComunicacion WHERE c.Texto = @valor", bien));
-            // Una comunidad que no existe hace fallar el enlace, y la incidencia tampoco se guarda.
-            Assert.Equal(HttpStatusCode.Redirect, Enviar(nav, "/Incidencias/Create", ("IdComunidad", "999999"), ("Texto", mal)).StatusCode);
+            // Una comunidad que no existe hace fallar el enlace: la incidencia tampoco se guarda y el formulario vuelve con el motivo.
+            var r = Enviar(nav, "/Incidencias/Create", ("IdComunidad", "999999"), ("Texto", mal));
+            Assert.Equal(HttpStatusCode.OK, r.StatusCode);
+            Assert.Contains("FOREIGN KEY constraint failed", Navegador.Texto(r));
             Assert.Equal("0", Sql("SELECT COUNT(*) FROM Comunicaciones WHERE Texto = @valor", mal));
+            // Varios gestores a la vez: cada petición lee a su persona conectada y sus comunidades sin estorbar a las demás.
+            var gestores = Enumerable.Range(0, 16).Select(_ => sitio.ComoGestor()).ToList();
+            var estados = Enumerable.Range(0, 320).AsParallel().WithDegreeOfParallelism(8).Select(i => gestores[i % 16].Get("/Incidencias/Create").StatusCode).ToList();
+            Assert.All(estados, e => Assert.Equal(HttpStatusCode.OK, e));
+            gestores.ForEach(g => g.Dispose());
         }
 
         [Fact]
@@ -134,6 +141,12 @@ namespace SYSADEX.Tests
             var r = Enviar(nav, "/Sugerencias/Create", ("Texto", Navegador.Unico("Sugerencia ")));
             Assert.Equal(HttpStatusCode.OK, r.StatusCode);
             Assert.Contains("La comunidad es obligatoria", Navegador.Texto(r));
+            // Con una comunidad que no existe no se guarda nada y el formulario vuelve con el motivo.
+            string mal = Navegador.Unico("Sugerencia ");
+            r = Enviar(nav, "/Sugerencias/Create", ("IdComunidad", "999999"), ("Texto", mal));
+            Assert.Equal(HttpStatusCode.OK, r.StatusCode);
+            Assert.Contains("FOREIGN KEY constraint failed", Navegador.Texto(r));
+            Assert.Equal("0", Sql("SELECT COUNT(*) FROM Comunicaciones WHERE Texto = @valor", mal));
         }
 
         [Fact]
@@ -218,22 +231,37 @@ namespace SYSADEX.Tests
             Assert.Contains("field-validation-error", Navegador.Texto(r));
         }
 
+        /// <summary>Sube a la biblioteca pública un fichero con ese nombre y contenido; devuelve la respuesta.</summary>
+        private static string Subir(HttpClient cliente, string titulo, string nombre, string contenido) =>
+            Navegador.Texto(cliente.PostAsync("/Biblioteca/AjaxUpload", new MultipartFormDataContent
+            {
+                { new StringContent("false"), "Privada" }, { new StringContent(titulo), "Titulo" },
+                { new StringContent("Acta de la junta"), "Texto" }, { new StringContent("1"), "IdCategoria" },
+                { new ByteArrayContent(System.Text.Encoding.ASCII.GetBytes(contenido)), "file", nombre },
+            }).Result);
+
         [Fact]
         public void UnFicheroSubidoQuedaEnUploadsYSuRegistroLoLista()
         {
             using var nav = Gestor(out _);
             string titulo = Navegador.Unico("Acta "), nombre = Navegador.Unico("acta") + ".txt";
             using var cliente = new HttpClient(new HttpClientHandler { CookieContainer = nav.Cookies }) { BaseAddress = sitio.Direccion };
-            var formulario = new MultipartFormDataContent
-            {
-                { new StringContent("false"), "Privada" }, { new StringContent(titulo), "Titulo" },
-                { new StringContent("Acta de la junta"), "Texto" }, { new StringContent("1"), "IdCategoria" },
-                { new ByteArrayContent(new byte[] { 65, 66, 67 }), "file", nombre },
-            };
-            var respuesta = Navegador.Texto(cliente.PostAsync("/Biblioteca/AjaxUpload", formulario).Result);
+            var respuesta = Subir(cliente, titulo, nombre, "ABC");
             Assert.Contains("Fichero " + nombre + " subido correctamente.", respuesta);
             string fichero = Path.Combine(sitio.Raiz, "004_SYSADEX", "src", "uploads", nombre);
             Assert.Equal("ABC", File.ReadAllText(fichero));
+            // Otro fichero con el mismo nombre no sustituye al primero.
+            string otro = Path.ChangeExtension(fichero, null) + "_1.txt";
+            Assert.Contains("subido correctamente.", Subir(cliente, Navegador.Unico("Acta "), nombre, "DEF"));
+            Assert.Equal("ABC", File.ReadAllText(fichero));
+            Assert.Equal("DEF", File.ReadAllText(otro));
+            File.Delete(otro);
+            // Lo que el servidor ejecutaría no se admite, y sin título no se guarda el fichero.
+            foreach (var (t, n) in new[] { (titulo, Navegador.Unico("pagina") + ".aspx"), ("", Navegador.Unico("acta") + ".txt") })
+            {
+                Assert.Contains("No se ha podido subir el fichero", Subir(cliente, t, n, "ABC"));
+                Assert.False(File.Exists(Path.Combine(Path.GetDirectoryName(fichero), n)));
+            }
             var lista = Navegador.Texto(nav.Get("/Biblioteca?privada=false"));
             Assert.Contains(titulo, lista);
             Assert.Contains("/uploads/" + nombre, lista);
@@ -248,13 +276,13 @@ namespace SYSADEX.Tests
             Assert.Equal(HttpStatusCode.Redirect, nav.Post("/Biblioteca/Delete/" + id).StatusCode);
             Assert.DoesNotContain(titulo, Navegador.Texto(nav.Get("/Biblioteca?privada=false")));
             File.Delete(fichero);
-            // Sin fichero responde con el mensaje de la acción y no guarda nada.
-            formulario = new MultipartFormDataContent
+            // Sin fichero responde que no se ha podido subir y no guarda nada.
+            var formulario = new MultipartFormDataContent
             {
                 { new StringContent("false"), "Privada" }, { new StringContent(titulo), "Titulo" },
                 { new StringContent("Acta de la junta"), "Texto" }, { new StringContent("1"), "IdCategoria" },
             };
-            Assert.Contains("subido correctamente.", Navegador.Texto(cliente.PostAsync("/Biblioteca/AjaxUpload", formulario).Result));
+            Assert.Contains("No se ha podido subir el fichero", Navegador.Texto(cliente.PostAsync("/Biblioteca/AjaxUpload", formulario).Result));
             Assert.DoesNotContain(titulo, Navegador.Texto(nav.Get("/Biblioteca?privada=false")));
         }
 

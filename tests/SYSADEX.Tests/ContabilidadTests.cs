@@ -41,11 +41,11 @@ namespace SYSADEX.Tests
                 .Single(p => p.Text == "Vivienda " + descripcion).Value);
         }
 
-        /// <summary>Un propietario activo (sin email, cobro por la forma 1) asignado a la propiedad con el porcentaje dado.</summary>
-        public static int Propietario(Navegador gestor, string nombre, int idPropiedad, string porcentaje)
+        /// <summary>Un propietario activo (sin email, cobro por la forma dada, la 1 si no se dice) asignado a la propiedad con el porcentaje dado.</summary>
+        public static int Propietario(Navegador gestor, string nombre, int idPropiedad, string porcentaje, string formaCobro = "1")
         {
             var r = gestor.Post("/Propietario/Create", ("Nombre", nombre), ("Apellidos", "Prueba"), ("Activo", "true"),
-                ("FormaCobroIdFormaCobro", "1"));
+                ("FormaCobroIdFormaCobro", formaCobro));
             Assert.Equal(HttpStatusCode.Redirect, r.StatusCode);
             var html = Navegador.Texto(gestor.Get("/PropiedadesPropietarios/AsignarPropietario?idPropiedad=" + idPropiedad));
             int id = int.Parse(Regex.Match(html, "<option value=\"(\\d+)\">" + Regex.Escape(nombre + " Prueba")).Groups[1].Value);
@@ -209,6 +209,8 @@ namespace SYSADEX.Tests
             AltasContabilidad.Propietario(nav, Navegador.Unico("Sin"), AltasContabilidad.Propiedad(nav, comunidad, "3", "50"), "0");
             // Una propiedad sin cuota tampoco, y no impide los recibos de las demás.
             AltasContabilidad.Propietario(nav, Navegador.Unico("Sin"), AltasContabilidad.Propiedad(nav, comunidad, "4", ""), "100");
+            // Ni un propietario sin forma de cobro.
+            AltasContabilidad.Propietario(nav, Navegador.Unico("Sin"), AltasContabilidad.Propiedad(nav, comunidad, "5", "50"), "100", formaCobro: "");
             Assert.Equal(HttpStatusCode.OK, nav.Get("/Recibos/CreateMasivo").StatusCode);
             string concepto = Navegador.Unico("Cuota ");
             var r = nav.Post("/Recibos/CreateMasivo", ("IdTipoPeriodo", "3"), ("Comunidades", comunidad.ToString()), ("NumPeriodos", "1"),

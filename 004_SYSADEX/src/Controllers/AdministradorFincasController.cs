@@ -107,6 +107,7 @@ namespace SYSADEX.Controllers
                 // Loaded through a second context so the stored Activo and Email are read before
                 // db attaches the posted entity; Single throws if the id no longer exists.
                 AdministradorFincas afIni = cambios.Personas.OfType<AdministradorFincas>().Where(p => p.IdPersona == administradorfincas.IdPersona).Single();
+                cambios.Dispose();
                 if (afIni.Activo != administradorfincas.Activo)
                 {
                     cambioActivo = true;

@@ -12,6 +12,11 @@ namespace SYSADEX.Controllers
     {
         private SYSADEXEntities1 db = new SYSADEXEntities1();
 
+        // Sólo documentos, imágenes y comprimidos (los tipos de Fichero.Icono y poco más): lo que el
+        // servidor ejecuta o el navegador abre como página no se admite.
+        private static readonly string[] extensionesAdmitidas = { ".pdf", ".txt", ".csv", ".rtf", ".doc", ".docx", ".xls", ".xlsx", ".ppt", ".pptx", ".pps", ".ppsx",
+            ".odt", ".ods", ".odp", ".jpg", ".jpeg", ".png", ".gif", ".bmp", ".zip", ".rar" };
+
         //
         // GET: /Biblioteca/
 
@@ -111,8 +116,18 @@ namespace SYSADEX.Controllers
                     ficheroname = file.FileName;
                     length = file.ContentLength;
                     pathFichero = Server.MapPath(Path.Combine("~/uploads", Path.GetFileName(file.FileName.Replace(" ",""))));// no admitir espacios
+                    if (!extensionesAdmitidas.Contains(Path.GetExtension(pathFichero).ToLowerInvariant()))
+                        throw new NotSupportedException("tipo de fichero no admitido");
+                    // Otro fichero con el mismo nombre no se sobrescribe: se añade un número al nombre.
+                    string nombre = Path.GetFileNameWithoutExtension(pathFichero), extension = Path.GetExtension(pathFichero);
+                    for (int i = 1; System.IO.File.Exists(pathFichero); i++)
+                        pathFichero = Server.MapPath(Path.Combine("~/uploads", nombre + "_" + i + extension));
                     file.SaveAs(pathFichero);
                     subido = true;
+                }
+                else
+                {
+                    throw new ArgumentException("no se ha recibido ningún fichero");
                 }
             }
             catch (Exception e)
@@ -127,13 +142,22 @@ namespace SYSADEX.Controllers
             {
                 fichero.IdPersona = Entorno.PersonaConectada(User.Identity.Name).IdPersona;
                 fichero.Fecha = DateTime.Now;
-                fichero.NombreFichero = ficheroname.Replace(" ", ""); // Sin espacios puesto que no es posible recuperar si los tiene.
+                fichero.NombreFichero = Path.GetFileName(pathFichero); // Sin espacios puesto que no es posible recuperar si los tiene.
                 fichero.Url = pathFichero;
 
                 if (ModelState.IsValid)
                 {
                     db.Comunicaciones.AddObject(fichero);
                     db.SaveChanges();
+                }
+                else
+                {
+                    // Sin registro el fichero no se conserva.
+                    System.IO.File.Delete(pathFichero);
+                    return new SYSADEX.Helpers.Util.FileUploadJsonResult
+                    {
+                        Data = new { Message = string.Format(SYSADEX.Resources.Biblioteca.Create.SubidaFallida, string.Join(" ", ModelState.Values.SelectMany(v => v.Errors).Select(e => e.ErrorMessage))), Url = String.Empty }
+                    };
                 }
             }
             return new SYSADEX.Helpers.Util.FileUploadJsonResult

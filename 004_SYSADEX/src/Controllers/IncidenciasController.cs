@@ -74,12 +74,14 @@ namespace SYSADEX.Controllers
                         transaction.Complete();
                         success = true;
                     }
-                    catch (Exception)
+                    catch (Exception e)
                     {
+                        // Nothing was saved: the form comes back with the reason.
+                        ModelState.AddModelError(string.Empty, e.GetBaseException().Message);
                     }
                     if (success) { db.AcceptAllChanges(); }
                 }
-                return RedirectToAction("Index");
+                if (success) { return RedirectToAction("Index"); }
             }
             GetComunidades();
             Persona persona = Entorno.PersonaConectada(User.Identity.Name);

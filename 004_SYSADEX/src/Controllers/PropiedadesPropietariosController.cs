@@ -128,7 +128,7 @@ namespace SYSADEX.Controllers
             ViewBag.TipoPropiedad = propiedad.TipoPropiedad.Tipo;
             var clientes = from p in db.Personas.OfType<Propietario>()
                             where p.Activo == true
-                            orderby 2
+                            orderby p.Nombre, p.Apellidos
                             select new
                             {
                                 IdPersona = p.IdPersona,

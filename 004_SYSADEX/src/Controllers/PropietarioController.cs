@@ -115,6 +115,7 @@ namespace SYSADEX.Controllers
             {
                 SYSADEXEntities1 entities = new SYSADEXEntities1();
                 Propietario propietarioAntiguo = entities.Personas.OfType<Propietario>().Where(p => p.IdPersona == propietario.IdPersona).Single();
+                entities.Dispose();
                 if(propietarioAntiguo.Activo != propietario.Activo)
                 {
                 	hayCambiadoElEstado = true;
@@ -210,6 +211,8 @@ namespace SYSADEX.Controllers
             }
             catch (Exception)
             {
+                // The delete failed: the error page says so, as for a property manager's delete.
+                throw;
             }
             return RedirectToAction("Index");
         }

@@ -102,9 +102,10 @@ namespace SYSADEX.Controllers
                                     recibo.Concepto = recibos.Concepto;
                                     recibo.IdPropiedad = propiedad.IdPropiedad;
                                     recibo.PropietarioIdPersona = propietario.IdPersona;
-                                    recibo.IdFormaCobro = propietario.FormaCobroIdFormaCobro.Value;
+                                    recibo.IdFormaCobro = propietario.FormaCobroIdFormaCobro.GetValueOrDefault();
                                     PropiedadPropietario pp = db.PropiedadesPropietarios.Where(p => p.IdPropiedad == propiedad.IdPropiedad && p.PropietarioIdPersona == propietario.IdPersona).FirstOrDefault();
-                                    if (pp != null && propiedad.Cuota > 0 && pp.Porcentaje > 0)
+                                    // An owner without a payment method gets no receipt, as a property without a quota.
+                                    if (pp != null && propiedad.Cuota > 0 && pp.Porcentaje > 0 && propietario.FormaCobroIdFormaCobro.HasValue)
                                     {
                                         recibo.Importe = Math.Round((propiedad.Cuota.Value * pp.Porcentaje) / 100, 2);
                                         db.Recibos.AddObject(recibo);

@@ -72,24 +72,24 @@ namespace SYSADEX.Controllers
                         scope.Complete();
                         result = true;
                     } 
-                    catch (Exception) 
+                    catch (Exception e) 
                     { 
+                        // Nothing was saved: the form comes back with the reason.
+                        ModelState.AddModelError(string.Empty, e.GetBaseException().Message);
                     }
                     
                     if (result)   
                         db.AcceptAllChanges(); 
                 }
 
-                return RedirectToAction("Index");  
+                if (result)
+                    return RedirectToAction("Index");  
             }
-            else
-            { 
-                GetComunidades();
-                Persona p = Entorno.PersonaConectada(User.Identity.Name);
-                ViewBag.IdPersona = p.IdPersona;
-                ViewBag.NombrePersona = p.Nombre + " " + p.Apellidos;            
-                return View(sugerencia);
-            }
+            GetComunidades();
+            Persona p = Entorno.PersonaConectada(User.Identity.Name);
+            ViewBag.IdPersona = p.IdPersona;
+            ViewBag.NombrePersona = p.Nombre + " " + p.Apellidos;            
+            return View(sugerencia);
         }
 
         //

@@ -11,28 +11,26 @@ namespace SYSADEX.Helpers
 {
     public static class Util
     {
-        #region atributos
-
-        /// <summary>
-        /// One context shared by every call for the lifetime of the application.
-        /// </summary>
-        private static SYSADEXEntities1 db = new SYSADEXEntities1();
-        #endregion
+        // Each call opens its own context: requests run at the same time, and a context is not
+        // thread-safe.
 
         //Revisar si un propietario es nombrado en algún ejercicio
         public static bool conCargo(int idComunidad, int idPersona)
         {
             DateTime hoy = DateTime.Now.Date;
-            // Counts as holding a post only when today falls between FechaInicio and FechaFin,
-            // both days included.
-            var propietarios = from ec in db.EjerciciosCargo
-                               where ec.IdComunidad == idComunidad && ec.PropietarioIdPersona == idPersona &&
-                               hoy >= ec.FechaInicio && hoy <= ec.FechaFin
-                               select new { ec.IdEjercicio };
-            if (propietarios.ToList().Count > 0)
-                return true;
-            else
-                return false;
+            using (var db = new SYSADEXEntities1())
+            {
+                // Counts as holding a post only when today falls between FechaInicio and FechaFin,
+                // both days included.
+                var propietarios = from ec in db.EjerciciosCargo
+                                   where ec.IdComunidad == idComunidad && ec.PropietarioIdPersona == idPersona &&
+                                   hoy >= ec.FechaInicio && hoy <= ec.FechaFin
+                                   select new { ec.IdEjercicio };
+                if (propietarios.ToList().Count > 0)
+                    return true;
+                else
+                    return false;
+            }
         }
 
         public static void EnviarEmail(string asunto, string texto, IList<string> destinatarios)
@@ -45,51 +43,53 @@ namespace SYSADEX.Helpers
                     // A null or empty list sends nothing and raises no error.
                     if (destinatarios.Count > 0)
                     {
-
-
-
-                        // Single throws when a key is missing or repeated in Parametros, so each
-                        // smtp_ key must exist exactly once before any mail is sent.
-                        string servidor = db.Parametros.Single(p => p.Clave == "smtp_server").Valor;
-                        string usuario = db.Parametros.Single(p => p.Clave == "smtp_user").Valor;
-                        string password = db.Parametros.Single(p => p.Clave == "smtp_pass").Valor;
-                        string remitente = db.Parametros.Single(p => p.Clave == "smtp_remite").Valor;
-                        string dirRemitente = db.Parametros.Single(p => p.Clave == "smtp_dirRemite").Valor;
-                        // smtp_port must hold a plain integer; otherwise int.Parse throws and
-                        // nothing is sent.
-                        int puerto = int.Parse(db.Parametros.Single(p => p.Clave == "smtp_port").Valor);
-
-                        SmtpClient smtp = new SmtpClient();
-                        smtp.Host = servidor;
-                        smtp.Port = puerto;
-                        smtp.Credentials = new System.Net.NetworkCredential(usuario, password);
-
-                        var email = new MailMessage();
-
-                        email.From = new System.Net.Mail.MailAddress(dirRemitente, remitente);
-                        email.Subject = asunto;
-                        email.SubjectEncoding = System.Text.Encoding.UTF8;
-                        email.Body = texto;
-                        email.BodyEncoding = System.Text.Encoding.UTF8;
-                        email.IsBodyHtml = true;
-
-                        int iteracion = 0;
-                        foreach (string des in destinatarios)
+                        using (var db = new SYSADEXEntities1())
+                        using (SmtpClient smtp = new SmtpClient())
+                        using (var email = new MailMessage())
                         {
-                            // Only the first address goes in To; every later one goes in Bcc, so
-                            // recipients never see each other's addresses.
-                            if (iteracion == 0)
-                            {
-                                email.To.Add(des);
-                                iteracion = 1;
-                            }
-                            else
-                            {
-                                email.Bcc.Add(new MailAddress(des));
-                            }
-                        }
 
-                        smtp.Send(email);
+
+
+                            // Single throws when a key is missing or repeated in Parametros, so each
+                            // smtp_ key must exist exactly once before any mail is sent.
+                            string servidor = db.Parametros.Single(p => p.Clave == "smtp_server").Valor;
+                            string usuario = db.Parametros.Single(p => p.Clave == "smtp_user").Valor;
+                            string password = db.Parametros.Single(p => p.Clave == "smtp_pass").Valor;
+                            string remitente = db.Parametros.Single(p => p.Clave == "smtp_remite").Valor;
+                            string dirRemitente = db.Parametros.Single(p => p.Clave == "smtp_dirRemite").Valor;
+                            // smtp_port must hold a plain integer; otherwise int.Parse throws and
+                            // nothing is sent.
+                            int puerto = int.Parse(db.Parametros.Single(p => p.Clave == "smtp_port").Valor);
+
+                            smtp.Host = servidor;
+                            smtp.Port = puerto;
+                            smtp.Credentials = new System.Net.NetworkCredential(usuario, password);
+
+                            email.From = new System.Net.Mail.MailAddress(dirRemitente, remitente);
+                            email.Subject = asunto;
+                            email.SubjectEncoding = System.Text.Encoding.UTF8;
+                            email.Body = texto;
+                            email.BodyEncoding = System.Text.Encoding.UTF8;
+                            email.IsBodyHtml = true;
+
+                            int iteracion = 0;
+                            foreach (string des in destinatarios)
+                            {
+                                // Only the first address goes in To; every later one goes in Bcc, so
+                                // recipients never see each other's addresses.
+                                if (iteracion == 0)
+                                {
+                                    email.To.Add(des);
+                                    iteracion = 1;
+                                }
+                                else
+                                {
+                                    email.Bcc.Add(new MailAddress(des));
+                                }
+                            }
+
+                            smtp.Send(email);
+                        }
                     }
 
 

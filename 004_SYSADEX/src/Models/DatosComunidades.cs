@@ -16,21 +16,24 @@ namespace SYSADEX.Models
 			int idPersona = persona.IdPersona;
 			IQueryable<Comunidad> comunidades;
 
-			if (persona is AdministradorFincas)
-				comunidades = db.Comunidades.Where(c => c.AdministradorFincasIdPersona == idPersona);
-			else if (persona is Propietario)
-				comunidades = db.PropiedadesPropietarios
-								 .Where(pp => pp.PropietarioIdPersona == idPersona)
-								 .Join(db.Propiedades, pp => pp.IdPropiedad, p => p.IdPropiedad, (pp, p) => p)
-								 .Join(db.Comunidades, p => p.IdComunidad, c => c.IdComunidad, (p, c) => c)
-								 .Distinct();
-			else
-				return new List<Comunidad>();
+			using (var db = new SYSADEXEntities1())
+			{
+				if (persona is AdministradorFincas)
+					comunidades = db.Comunidades.Where(c => c.AdministradorFincasIdPersona == idPersona);
+				else if (persona is Propietario)
+					comunidades = db.PropiedadesPropietarios
+									 .Where(pp => pp.PropietarioIdPersona == idPersona)
+									 .Join(db.Propiedades, pp => pp.IdPropiedad, p => p.IdPropiedad, (pp, p) => p)
+									 .Join(db.Comunidades, p => p.IdComunidad, c => c.IdComunidad, (p, c) => c)
+									 .Distinct();
+				else
+					return new List<Comunidad>();
 
-			return comunidades
-				   .OrderBy(c => c.Localidad)
-				   .ThenBy(c => c.Direccion)
-				   .ToList();
+				return comunidades
+					   .OrderBy(c => c.Localidad)
+					   .ThenBy(c => c.Direccion)
+					   .ToList();
+			}
 		}
 	}
 }

@@ -6,13 +6,15 @@ namespace SYSADEX.Models
 {
 	public static class Entorno
 	{
-		private static SYSADEXEntities1 db = new SYSADEXEntities1();
+		// Each call opens its own context: requests run at the same time, and a context is not
+		// thread-safe.
 		
 		public static Persona PersonaConectada(string email)
 		{
-			// The context outlives requests: re-read the row so a changed value is used.
-			db.Personas.MergeOption = System.Data.Objects.MergeOption.OverwriteChanges;
-			return db.Personas.Single(p => p.Email == email);
+			using (var db = new SYSADEXEntities1())
+			{
+				return db.Personas.Single(p => p.Email == email);
+			}
 		}
 
 		/// <summary>
@@ -23,13 +25,14 @@ namespace SYSADEX.Models
 		{
 			if (!WebSecurity.UserExists(email))
 			{
-				// The context outlives requests: re-read the row so a changed value is used.
-				db.Parametros.MergeOption = System.Data.Objects.MergeOption.OverwriteChanges;
-				// Single throws unless exactly one "default_pass" parameter exists, and no account
-				// is created then.
-				string passwordPorDefecto = db.Parametros.Where(p => p.Clave == "default_pass").Single().Valor;
-				WebSecurity.CreateUserAndAccount(email, passwordPorDefecto);
-				Roles.AddUsersToRoles(new[] { email }, new[] { rol });
+				using (var db = new SYSADEXEntities1())
+				{
+					// Single throws unless exactly one "default_pass" parameter exists, and no account
+					// is created then.
+					string passwordPorDefecto = db.Parametros.Where(p => p.Clave == "default_pass").Single().Valor;
+					WebSecurity.CreateUserAndAccount(email, passwordPorDefecto);
+					Roles.AddUsersToRoles(new[] { email }, new[] { rol });
+				}
 			}
 		}
 
