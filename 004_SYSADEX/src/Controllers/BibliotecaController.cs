@@ -116,10 +116,10 @@ namespace SYSADEX.Controllers
                     ficheroname = file.FileName;
                     length = file.ContentLength;
                     pathFichero = Server.MapPath(Path.Combine("~/uploads", Path.GetFileName(file.FileName.Replace(" ",""))));// no admitir espacios
-                    if (!extensionesAdmitidas.Contains(Path.GetExtension(pathFichero).ToLowerInvariant()))
+                    string nombre = Path.GetFileNameWithoutExtension(pathFichero), extension = Path.GetExtension(pathFichero);
+                    if (!extensionesAdmitidas.Contains(extension.ToLowerInvariant()))
                         throw new NotSupportedException("tipo de fichero no admitido");
                     // Otro fichero con el mismo nombre no se sobrescribe: se añade un número al nombre.
-                    string nombre = Path.GetFileNameWithoutExtension(pathFichero), extension = Path.GetExtension(pathFichero);
                     for (int i = 1; System.IO.File.Exists(pathFichero); i++)
                         pathFichero = Server.MapPath(Path.Combine("~/uploads", nombre + "_" + i + extension));
                     file.SaveAs(pathFichero);

@@ -17,12 +17,9 @@ namespace SYSADEX.Models
 
 		public static IList<Comunidad> GetComunidades(string email)
 		{
-			using (var db = new SYSADEXEntities1())
-			{
-				// Single throws unless exactly one person has this email.
-				var persona = db.Personas.Single(p => p.Email == email);
-				return GetComunidades(persona);
-			}
+			// Single throws unless exactly one person has this email.
+			var persona = Entorno.PersonaConectada(email);
+			return GetComunidades(persona);
 		}
 
 		public static IList<Propiedad> GetPropiedades(int idComunidad)
